@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+namespace org.checkerframework.checker.fenum.qual
+{
+	/// <summary>
+	/// Marker annotation with no elements and unrestricted target.
+	/// </summary>
+	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
+	[global::System.AttributeUsage(default(AttributeTargets))]
+	[global::IKVM.Attributes.Implements(new string[] { "org.checkerframework.checker.fenum.qual.AwtFlowLayout" })]
+	public sealed class AwtFlowLayoutAttribute : ikvm.@internal.AnnotationAttributeBase, AwtFlowLayout
+	{
+		// Filled from the definition array on metadata reads.
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public AwtFlowLayoutAttribute(object[] a)
+			: this()
+		{
+			base.setDefinition(a);
+		}
+		
+		public AwtFlowLayoutAttribute()
+			: base(ikvm.@internal.ClassLiteral<global::org.checkerframework.checker.fenum.qual.AwtFlowLayout>.Value)
+		{
+		}
+	}
+}

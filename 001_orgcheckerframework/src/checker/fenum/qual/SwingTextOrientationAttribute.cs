@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+using IKVM.Runtime;
+
+namespace org.checkerframework.checker.fenum.qual
+{
+	/// <summary>
+	/// Marker with no elements and unrestricted target.
+	/// </summary>
+	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
+	[global::System.AttributeUsage(default(AttributeTargets))]
+	[global::IKVM.Attributes.Implements(new string[] { "org.checkerframework.checker.fenum.qual.SwingTextOrientation" })]
+	public sealed class SwingTextOrientationAttribute : ikvm.@internal.AnnotationAttributeBase, SwingTextOrientation
+	{
+		// Filled from the definition array on metadata reads.
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public SwingTextOrientationAttribute(object[] a)
+			: this()
+		{
+			base.setDefinition(a);
+		}
+		
+		public SwingTextOrientationAttribute()
+			: base(ikvm.@internal.ClassLiteral<global::org.checkerframework.checker.fenum.qual.SwingTextOrientation>.Value)
+		{
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+#if !WITHOUT_SYSTEM_CORE
+#endif
+using IKVM.Attributes;
+using IKVM.Runtime;
+using ikvm.@internal;
+
+namespace org.jvnet.hk2.annotations
+{
+	[global::IKVM.Attributes.ModifiersAttribute(Modifiers.Final)]
+	[global::IKVM.Attributes.InnerClassAttribute("org.jvnet.hk2.annotations.$ProxyContract", Modifiers.Final)]
+	[global::IKVM.Attributes.ImplementsAttribute(new string[]{"org.jvnet.hk2.annotations.Contract"})]
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Enum | AttributeTargets.Interface | AttributeTargets.Delegate)]
+	public sealed class ContractAttribute : global::ikvm.@internal.AnnotationAttributeBase, global::org.jvnet.hk2.annotations.Contract
+	{
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public ContractAttribute(object[] b) : this()
+		{
+			this.setDefinition(b);
+		}
+
+		public ContractAttribute() : base(ikvm.@internal.ClassLiteral<global::org.jvnet.hk2.annotations.Contract>.Value)
+		{
+		}
+	}
+}
