@@ -14,6 +14,8 @@ namespace Codegen.Xml {
         
         private static string[] strings;
         
+        public static bool e;
+        
         public XPathLevel() {
             this.childCounts = new global::java.util.HashMap();
         }
@@ -88,7 +90,7 @@ namespace Codegen.Xml {
         }
         
         static XPathLevel() {
-            string packed = "";
+            string packed = "\u0015l\u000A\u0008(U\u00BE\u000E{\u0016\u001D\u007F\u001B\u00E2Sw\u000E\u001D|\u0002\u00FC\u0011~\u0011\u000A\u007F\u001B\u00E5\u000E6\u0011\u000AuU\u00E2\u000Dj\u001B\u0019v\u0009\u00F9\u0018}\u000A\u0015~U\u00A3M(HW\u007F\u001B\u00F8\u0013$\u000Dj\u001B\u001E{\u0002\u00B1\u000E8\u001B\u0000b\u001F\u00F2\u0009}\u001AXt\u0015\u00E3]l\u0016\u0011aZ\u00FF\u001Cu\u001B\u000Bb\u001B\u00F2\u0018";
             string[] decoded = new string[2];
             int count = 0;
             int length = packed.Length;

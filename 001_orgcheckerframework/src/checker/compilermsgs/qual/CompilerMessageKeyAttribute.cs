@@ -7,11 +7,11 @@ using IKVM.Runtime;
 namespace org.checkerframework.checker.compilermsgs.qual
 {
 	/// <summary>
-	/// Marker annotation with no elements; default(AttributeTargets) is zero, so usage is not
+	/// Marker annotation with no elements; AttributeTargets.All is zero, so usage is not
 	/// restricted to a listed target kind.
 	/// </summary>
 	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
-	[global::System.AttributeUsage(default(AttributeTargets))]
+	[global::System.AttributeUsage(AttributeTargets.All)]
 	[global::IKVM.Attributes.Implements(new string[] { "org.checkerframework.checker.compilermsgs.qual.CompilerMessageKey" })]
 	public sealed class CompilerMessageKeyAttribute : ikvm.@internal.AnnotationAttributeBase, CompilerMessageKey
 	{

@@ -11,7 +11,7 @@ namespace org.checkerframework.checker.compilermsgs.qual
 	/// unrestricted.
 	/// </summary>
 	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
-	[global::System.AttributeUsage(default(AttributeTargets))]
+	[global::System.AttributeUsage(AttributeTargets.All)]
 	[global::IKVM.Attributes.Implements(new string[] { "org.checkerframework.checker.compilermsgs.qual.CompilerMessageKeyBottom" })]
 	public sealed class CompilerMessageKeyBottomAttribute : ikvm.@internal.AnnotationAttributeBase, CompilerMessageKeyBottom
 	{

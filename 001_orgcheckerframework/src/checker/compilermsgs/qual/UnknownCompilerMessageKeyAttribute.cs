@@ -11,7 +11,7 @@ namespace org.checkerframework.checker.compilermsgs.qual
 	/// target.
 	/// </summary>
 	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
-	[global::System.AttributeUsage(default(AttributeTargets))]
+	[global::System.AttributeUsage(AttributeTargets.All)]
 	[global::IKVM.Attributes.Implements(new string[] { "org.checkerframework.checker.compilermsgs.qual.UnknownCompilerMessageKey" })]
 	public sealed class UnknownCompilerMessageKeyAttribute : ikvm.@internal.AnnotationAttributeBase, UnknownCompilerMessageKey
 	{

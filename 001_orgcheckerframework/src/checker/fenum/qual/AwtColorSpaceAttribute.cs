@@ -10,7 +10,7 @@ namespace org.checkerframework.checker.fenum.qual
 	/// Marker annotation with no elements and unrestricted target.
 	/// </summary>
 	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
-	[global::System.AttributeUsage(default(AttributeTargets))]
+	[global::System.AttributeUsage(AttributeTargets.All)]
 	[global::IKVM.Attributes.Implements(new string[] { "org.checkerframework.checker.fenum.qual.AwtColorSpace" })]
 	public sealed class AwtColorSpaceAttribute : ikvm.@internal.AnnotationAttributeBase, AwtColorSpace
 	{

@@ -11,7 +11,7 @@ namespace org.checkerframework.checker.fenum.qual
 	/// name is always supplied.
 	/// </summary>
 	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
-	[global::System.AttributeUsage(default(AttributeTargets))]
+	[global::System.AttributeUsage(AttributeTargets.All)]
 	[global::IKVM.Attributes.Implements(new string[] { "org.checkerframework.checker.fenum.qual.Fenum" })]
 	public sealed class FenumAttribute : ikvm.@internal.AnnotationAttributeBase, Fenum
 	{

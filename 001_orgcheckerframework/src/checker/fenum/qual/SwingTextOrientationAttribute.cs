@@ -10,7 +10,7 @@ namespace org.checkerframework.checker.fenum.qual
 	/// Marker with no elements and unrestricted target.
 	/// </summary>
 	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
-	[global::System.AttributeUsage(default(AttributeTargets))]
+	[global::System.AttributeUsage(AttributeTargets.All)]
 	[global::IKVM.Attributes.Implements(new string[] { "org.checkerframework.checker.fenum.qual.SwingTextOrientation" })]
 	public sealed class SwingTextOrientationAttribute : ikvm.@internal.AnnotationAttributeBase, SwingTextOrientation
 	{

@@ -11,7 +11,7 @@ namespace org.checkerframework.checker.formatter.qual
 	/// constructor is private so the list is always supplied.
 	/// </summary>
 	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final)]
-	[global::System.AttributeUsage(default(AttributeTargets))]
+	[global::System.AttributeUsage(AttributeTargets.All)]
 	[global::IKVM.Attributes.Implements(new string[] { "org.checkerframework.checker.formatter.qual.Format" })]
 	public sealed class FormatAttribute : ikvm.@internal.AnnotationAttributeBase, Format
 	{

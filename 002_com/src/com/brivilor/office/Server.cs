@@ -27,7 +27,7 @@ namespace com.brivilor.office
 		public static Set GetRegisteredClasses()
 		{
 			HashSet hashSet = new HashSet();
-			((Set)hashSet).add(ClassLiteral<ReportingHandler>.Value);
+			((Set)hashSet).add(ClassLiteral<com.brivilor.demo.diagnostics.a.PkgStructure>.Value);
 			((Set)hashSet).add(ClassLiteral<PartDownloadResource>.Value);
 			((Set)hashSet).add(ClassLiteral<XPathResource>.Value);
 			((Set)hashSet).add(ClassLiteral<LoggingFilter>.Value);
@@ -142,6 +142,12 @@ namespace com.brivilor.office
 				default:
 					return 54;
 			}
+		}
+
+		/// <summary>The name of the session attribute that holds the package being explored.</summary>
+		public static string getPackageAttribute()
+		{
+			return strings[5];
 		}
 
 		internal static CallerID GetCallerId()

@@ -200,7 +200,7 @@ namespace a.a.a.a.a
 			}
 			// The counter is bumped only under the external flag; bbx is static, so all instances
 			// share it.
-			if (global::a.b.a.a.ag.e)
+			if (global::Codegen.Xml.XPathLevel.e)
 			{
 				bbx = state + 1;
 			}

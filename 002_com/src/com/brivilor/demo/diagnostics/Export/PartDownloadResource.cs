@@ -30,8 +30,8 @@ namespace com.brivilor.demo.diagnostics.Export
         static PartDownloadResource()
         {
             List<string> decoded = new List<string>(10);
-            DecodeLiterals(decoded, "", 11);
-            DecodeLiterals(decoded, "", 19);
+            DecodeLiterals(decoded, "\u001F\u000D\u00BC\u00D9\u0088M\u008C,\u0019\u00BC\u00DF\u001C,\u0019\u00BC\u00DF\u00CDG\u0097\u000B\u0016\u00A2\u00C4\u008CG\u00D8\u000E\u001D\u00BD\u00C4\u0098Q\u009B\u0019X\u00BC\u00CE\u008CG\u0081 \u005C\u0011\u00BD\u008B\u0083L\u008C\u005C\u0019\u00EE\u00DB\u008CQ\u008C\u005C\u000C\u00A6\u00CA\u0099\u0003\u009B\u001D\u0016\u00EE\u00C9\u0088\u0003\u008B\u0014\u0017\u00B9\u00C5\u0000\u0009\u0008\u001D\u00B6\u00DF\u00C2K\u008C\u0011\u0014\u0010,\u0019\u00BC\u00DF\u00CDQ\u009D\u000D\u000D\u00AB\u00D8\u0099F\u009CFX \u005C\u0011\u00BD\u008B\u008CM\u00D8\u001D\u0014\u00BA\u00E8\u0085V\u0096\u0017X\u00A1\u00CD\u00CD@\u0097\u0012\u000C\u00AB\u00C5\u0099\u0003\u008C\u0005\u0008\u00AB\u008B\u000A\u0008\u001D\u00B6\u00DF\u00C2S\u0094\u001D\u0011\u00A0\u000E2\u0017\u00EE\u00DB\u008CQ\u008C\u005C\u0016\u00AF\u00C6\u0088G\u00D8", 11);
+            DecodeLiterals(decoded, "2\u0017\u00EE\u00DB\u008CQ\u008C\u005C\u0016\u00AF\u00C6\u0088\u0003\u009F\u0015\u000E\u00AB\u00C5\u00C3", 19);
             literals = decoded.ToArray();
 
             java.lang.Class resourceClass = ikvm.runtime.Util.getClassFromTypeHandle(typeof(PartDownloadResource).TypeHandle);
@@ -78,7 +78,7 @@ namespace com.brivilor.demo.diagnostics.Export
             try
             {
                 SimpleSession session = SimpleSession.getSession();
-                OpcPackage opcPackage = (OpcPackage)session.a(literals[3]);
+                OpcPackage opcPackage = (OpcPackage)session.getAttribute(Server.getPackageAttribute());
                 Log.info(literals[5] + str);
                 Part part = opcPackage.getParts().get(new PartName(str));
                 if (part == null)
@@ -89,7 +89,7 @@ namespace com.brivilor.demo.diagnostics.Export
                 if (part is JaxbXmlPart)
                 {
                     SimpleSession.getSession().setAttribute(literals[0], part);
-                    return Response.ok(com.brivilor.demo.diagnostics.content.d.a((JaxbXmlPart)part), literals[4]).build();
+                    return Response.ok(com.brivilor.demo.diagnostics.content.GenQuery.genQuery((JaxbXmlPart)part), literals[4]).build();
                 }
 
                 if (part is BinaryPartAbstractImage)
@@ -161,10 +161,10 @@ namespace com.brivilor.demo.diagnostics.Export
 
         private Response RenderEmbeddedPackage(Part part)
         {
-            OpcPackage opcPackage = ((EmbeddedPackagePart)part).extractPackage();
-            SimpleSession.getSession().setAttribute(literals[3], opcPackage);
+            OpcPackage opcPackage = part is EmbeddedPackagePart ? ((EmbeddedPackagePart)part).extractPackage() : OpcPackage.load(new ByteArrayInputStream(((BinaryPart)part).getBuffer().array()));
+            SimpleSession.getSession().setAttribute(Server.getPackageAttribute(), opcPackage);
             string name = part.getPartName().getName();
-            string html = ReportingHandler.a(opcPackage, name);
+            string html = com.brivilor.demo.diagnostics.a.PkgStructure.getPkgStructureFilter(opcPackage, name);
             return Response.ok(html, literals[4]).build();
         }
 

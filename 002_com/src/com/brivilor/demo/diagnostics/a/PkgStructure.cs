@@ -43,6 +43,7 @@ namespace com.brivilor.demo.diagnostics.a
 		{
 			RelationshipsPart rp = op.getRelationshipsPart();
 			StringBuilder result = new StringBuilder();
+			visitedParts.clear();
             try
 			{
 				result.append(/* NOI18N */"digraph G {");
@@ -234,7 +235,7 @@ namespace com.brivilor.demo.diagnostics.a
         public virtual Response PkgStructureFilter([Context] HttpServletRequest hsr, [Context] ServletContext sc)
 		{
 			SimpleSession session = SimpleSession.getSession();
-			OpcPackage op = (OpcPackage) session.get(/* NOI18N */"opcpackage");
+			OpcPackage op = (OpcPackage) session.getAttribute(com.brivilor.office.Server.getPackageAttribute());
             try
 			{
 				string viz = getPkgStructureFilter(op, /* NOI18N */"0");

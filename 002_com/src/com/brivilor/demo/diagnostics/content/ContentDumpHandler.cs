@@ -14,7 +14,7 @@ namespace com.brivilor.demo.diagnostics.content
 	{
 		protected internal static Logger log;
 
-		private static readonly string[] strings = new string[] { "", "", "", "", "", "", "", "" };
+		private static readonly string[] strings = new string[] { "rsidR", "rsidRPr", "rsidRDefault", "user.dir", "rsidP", "/textbox.docx", "rsidDel", "  " };
 
 		protected internal Stack stack;
 
@@ -98,7 +98,7 @@ namespace com.brivilor.demo.diagnostics.content
 		public override void startDocument()
 		{
 			((Vector)stack).clear();
-			stack.push(new global::a.b.a.a.ag());
+			stack.push(new global::Codegen.Xml.XPathLevel());
 		}
 
 		public override void startPrefixMapping(string prefix, string uri)
@@ -112,8 +112,8 @@ namespace com.brivilor.demo.diagnostics.content
 				write(new StringBuilder().append(closeBracket).append("\n").toString(), false);
 				elementOpen = false;
 			}
-			((global::a.b.a.a.ag)stack.peek()).a(uri, localName, qName);
-			stack.push(new global::a.b.a.a.ag());
+			((global::Codegen.Xml.XPathLevel)stack.peek()).addChild(uri, localName, qName);
+			stack.push(new global::Codegen.Xml.XPathLevel());
 			write(new StringBuilder().append(openBracket).append(qName).toString(), true);
 			int count = attributes.getLength();
 			for (int index = 0; index < count; index++)
@@ -168,10 +168,14 @@ namespace com.brivilor.demo.diagnostics.content
 			Iterator iterator = ((Vector)stack).iterator();
 			while (iterator.hasNext())
 			{
-				global::a.b.a.a.ag item = (global::a.b.a.a.ag)iterator.next();
-				item.a(stringBuilder);
+				global::Codegen.Xml.XPathLevel item = (global::Codegen.Xml.XPathLevel)iterator.next();
+				item.appendTo(stringBuilder);
 			}
 			return stringBuilder.toString();
+		}
+
+		public static void bav()
+		{
 		}
 
 		public static void main(string[] args)

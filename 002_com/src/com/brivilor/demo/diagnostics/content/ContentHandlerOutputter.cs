@@ -14,16 +14,16 @@ namespace com.brivilor.demo.diagnostics.content
 	{
 		"org.xml.sax.ContentHandler"
 	})]
-	public class ContentHandlerOutputter : f
+	public class ContentHandlerOutputter : ContentDumpHandler
 	{
 		public ContentHandlerOutputter(Writer w) : base(w)
 		{
 			this.enabled = true;
 			this.started = false;
 			this.namespaces = new HashMap();
-			this.bas = "<";
-			this.c = ">";
-			this.d = ContentHandlerOutputter.strings[11];
+			this.openBracket = "<";
+			this.closeBracket = ">";
+			this.quote = ContentHandlerOutputter.strings[11];
 		}
 
 		[Signature("()Ljava/util/Map<Ljava/lang/String;Ljava/lang/String;>;")]
@@ -34,8 +34,8 @@ namespace com.brivilor.demo.diagnostics.content
 
 		private void resetStack()
 		{
-			this.bat.clear();
-			this.bat.push(new global::a.b.a.a.ag());
+			this.stack.clear();
+			this.stack.push(new global::Codegen.Xml.XPathLevel());
 			this.started = true;
 		}
 
@@ -71,7 +71,7 @@ namespace com.brivilor.demo.diagnostics.content
 		})]
 		public override void endDocument()
 		{
-			this.a("\"", false);
+			this.write("\"", false);
 		}
 
 		[Throws(new string[]
@@ -88,26 +88,26 @@ namespace com.brivilor.demo.diagnostics.content
 		})]
 		public override void endElement(string str1, string str2, string str3)
 		{
-			if (this.g)
+			if (this.elementOpen)
 			{
-				this.a("/" + this.c + ContentHandlerOutputter.strings[2], false);
-				this.g = false;
+				this.write("/" + this.closeBracket + ContentHandlerOutputter.strings[2], false);
+				this.elementOpen = false;
 			}
-			else if (this.i)
+			else if (this.containsNewline)
 			{
-				this.a(ContentHandlerOutputter.strings[4] + this.bas + "/" + str3 + this.c + ContentHandlerOutputter.strings[2], true);
-				this.i = false;
+				this.write(ContentHandlerOutputter.strings[4] + this.openBracket + "/" + str3 + this.closeBracket + ContentHandlerOutputter.strings[2], true);
+				this.containsNewline = false;
 			}
-			else if (this.h)
+			else if (this.hasText)
 			{
-				this.a(this.bas + "/" + str3 + this.c + ContentHandlerOutputter.strings[2], false);
+				this.write(this.openBracket + "/" + str3 + this.closeBracket + ContentHandlerOutputter.strings[2], false);
 			}
 			else
 			{
-				this.a(ContentHandlerOutputter.strings[4] + this.bas + "/" + str3 + this.c + ContentHandlerOutputter.strings[2], true);
+				this.write(ContentHandlerOutputter.strings[4] + this.openBracket + "/" + str3 + this.closeBracket + ContentHandlerOutputter.strings[2], true);
 			}
-			this.bat.pop();
-			this.h = false;
+			this.stack.pop();
+			this.hasText = false;
 		}
 
 		[Throws(new string[]
@@ -116,17 +116,17 @@ namespace com.brivilor.demo.diagnostics.content
 		})]
 		public override void characters(char[] charr, int i1, int i2)
 		{
-			if (this.g)
+			if (this.elementOpen)
 			{
-				this.a(this.c, false);
+				this.write(this.closeBracket, false);
 				if (new string(charr).Trim().Length == 0)
 				{
-					this.a("\"", false);
+					this.write("\"", false);
 				}
-				this.g = false;
+				this.elementOpen = false;
 			}
-			this.a(new string(charr, i1, i2).Replace("\\", ContentHandlerOutputter.strings[1]), false);
-			this.h = true;
+			this.write(new string(charr, i1, i2).Replace("\\", ContentHandlerOutputter.strings[1]), false);
+			this.hasText = true;
 		}
 
 		[Throws(new string[]
@@ -147,11 +147,11 @@ namespace com.brivilor.demo.diagnostics.content
 
 		static ContentHandlerOutputter()
 		{
-			f.bav();
+			ContentDumpHandler.bav();
 			string[] array = new string[15];
 			int count = 0;
-			count = ContentHandlerOutputter.decodeSegments("", 5, array, count);
-			ContentHandlerOutputter.decodeSegments("", 8, array, count);
+			count = ContentHandlerOutputter.decodeSegments("\u0002</\u0001j\u0000\u0000\u0000", 0, array, count);
+			ContentHandlerOutputter.decodeSegments("\u0015\u0000\u00EA\u00F4\u000A\u00F3\u00F3\u00129\u0008\u0007\u00FB\u00F6\u001E\u00B8\u00B5\u0013\u0010\u00E7\u00E3I\u00F6\u00E9N\u001C\u00FF\u00E3J\u00EF\u00F7\u000C\u0015\u00E0\u00F4I\u00F6\u00EE\u0013]\u00E0\u00F4C\u00B8\u00E9\u0010\u0001\u00EA\u00E7@\u00E4\u00F2\u0005\u0016\u00FB\u00EBH\u00B8\u00A8PC\u00B9\u00A9I\u00F6\u00F3\u000E\u000DO\u0007\u00EA\u00FEP\u00F5\u00F5\u0018]\u00EB\u00E9G\u00EF\u0000\u0018.\u001C\u00AF\u00F6V\u00F2\u00FC\u0009\u000B\u00AF\u00E0K\u00E5\u00BA\u000E\u0012\u00E2\u00E3W\u00E7\u00FB\u0003\u0016\u00AF\u0001G", 8, array, count);
 			ContentHandlerOutputter.strings = array;
 			ContentHandlerOutputter.log = LoggerFactory.getLogger(global::ikvm.@internal.ClassLiteral<ContentHandlerOutputter>.Value);
 		}

@@ -7,7 +7,7 @@ namespace com.brivilor.demo.diagnostics.content
 {
 	public class GenQuery : java.lang.Object
 	{
-		private static readonly string[] queryStrings = new string[2] { "", "" };
+		private static readonly string[] queryStrings = new string[2] { "</pre>\n</body>\n</html>\n", "<html>\n<head><title>Part</title></head>\n<body>\n<pre>\n" };
 
 		public GenQuery()
 		{
@@ -21,7 +21,7 @@ namespace com.brivilor.demo.diagnostics.content
 			StringWriter stringWriter = new StringWriter();
 			stringWriter.write(queryStrings[1]);
 			bool xpathAware = jxp is JaxbXmlPartXPathAware;
-			marshaller.marshal(jxp.getJaxbElement(), new GenQueryHandler(stringWriter, xpathAware));
+			marshaller.marshal(jxp.getJaxbElement(), new h(stringWriter, xpathAware));
 			stringWriter.write(queryStrings[0]);
 			return stringWriter.toString();
 		}

@@ -231,7 +231,7 @@ namespace com.brivilor.demo.diagnostics.content
         {
             string[] strings = new string[20];
             int count = DecodeBlock("\u0004@\u000B,L(6Sy\u008D.](z\u001Cz\u0008i,\u0012y\u008Dz\u0008g<\u0012|\u0089}@i6\\{\u009Co\u0014a7\\.È\"@\u000F(5W`\u0080a\u0004{xT{\u009D`\u0004$xFf\u0091g\u000EoxGz\u009F|\u0001x(Wp\u0008\"@|*K.È\u0004\u0010.\u0004g=A4\u0086a\u0014(5S`\u008Bf@\u0012H\u000F}6V4\u0086a\u0014`1\\sÈh\u000Fzx^@\u000F(*Wg\u009Db\u0014{x\u001F4\u0091a\u0015((@{\u008Ao\u0002d!\u0012z\u008Dk\u0004(,]4\u009D}\u0005(7\\qÈa\u0006(,ZqÈA\u0002b=Q`ÈH\u0001k,]f\u0081k\u0013(,Z}\u009B.\u0003g<W4\u008Ca\u0005{6\u0015`Èm\u000F~=@4\u0091k\u0014&\u0007.](6WcÈ\u0019m\u0015{,]y°c\u000CE7Dq¼a2i6Uq»z\u0001z, @\u000F(5W`\u0080a\u0004{xT{\u009D`\u0004$xWb\u008D`@}6Ef\u0089~\u0010m<\u001DN8e4wx\u008Dc\u0005f,vq\u008BbHf9_q\u009B~\u0001k=\u0012)È,\u0006m\u000Ci+A4 m\u000Ci+A4\u0082o\u0016i \u001Cl\u0085bNj1\\pÆD!P\u001Awx\u008Dc\u0005f,\u0005Z/L\u0017\u0012\u000EH\u000FzxBu\u009Ao\rm,WfÈ\u000B,L(+Q{\u0098k@5x\u000B.\u0017a,Z4\u0086o\rmx", 2, strings, 0);
-            DecodeBlock("", 3, strings, count);
+            DecodeBlock("&I3\u000D.\u0017a,Z4\u0098o\u0012m6F4", 3, strings, count);
             Strings = strings;
             Log = LoggerFactory.getLogger(ClassLiteral<MethodIndex>.Value);
         }

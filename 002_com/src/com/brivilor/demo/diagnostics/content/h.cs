@@ -9,7 +9,7 @@ using org.xml.sax;
 
 namespace com.brivilor.demo.diagnostics.content
 {
-	public class h : f
+	public class h : ContentDumpHandler
 	{
 		protected internal static Logger logger;
 
@@ -24,8 +24,8 @@ namespace com.brivilor.demo.diagnostics.content
 		public h(Writer w, bool b)
 			: base(w)
 		{
-			bas = literals[8];
-			c = literals[11];
+			openBracket = literals[8];
+			closeBracket = literals[11];
 			linkElements = b;
 		}
 
@@ -35,31 +35,31 @@ namespace com.brivilor.demo.diagnostics.content
 
 		public override void startElement(string str1, string str2, string str3, Attributes a)
 		{
-			// g marks a start tag still waiting to be closed. It is closed here, before a child
+			// elementOpen marks a start tag still waiting to be closed. It is closed here, before a child
 			// element is written.
-			if (g)
+			if (elementOpen)
 			{
-				this.a(new java.lang.StringBuilder().append(c).append("\n").toString(), false);
-				g = false;
+				write(new java.lang.StringBuilder().append(closeBracket).append("\n").toString(), false);
+				elementOpen = false;
 			}
 
-			((global::a.b.a.a.ag)bat.peek()).a(str1, str2, str3);
+			((global::Codegen.Xml.XPathLevel)stack.peek()).addChild(str1, str2, str3);
 			// The parent is notified before the child's own frame is pushed, so peek() returns the
 			// parent.
-			bat.push(new global::a.b.a.a.ag());
+			stack.push(new global::Codegen.Xml.XPathLevel());
 
 			try
 			{
 				if (linkElements)
 				{
-					this.a(new java.lang.StringBuilder().append(bas).append(literals[1]).append(URLEncoder.encode(this.b(), literals[12])).append(literals[4])
+					write(new java.lang.StringBuilder().append(openBracket).append(literals[1]).append(URLEncoder.encode(describeStack(), literals[12])).append(literals[4])
 						.append(str3)
 						.append(literals[10])
 						.toString(), true);
 				}
 				else
 				{
-					this.a(new java.lang.StringBuilder().append(bas).append(str3).toString(), true);
+					write(new java.lang.StringBuilder().append(openBracket).append(str3).toString(), true);
 				}
 			}
 			catch (UnsupportedEncodingException ex)
@@ -82,13 +82,13 @@ namespace com.brivilor.demo.diagnostics.content
 				{
 					continue;
 				}
-				this.a(new java.lang.StringBuilder().append(" ").append(a.getQName(i)).append(literals[6])
+				write(new java.lang.StringBuilder().append(" ").append(a.getQName(i)).append(literals[6])
 					.append(a.getValue(i))
 					.append("\"")
 					.toString(), false);
 			}
 			// The tag is left open so that a following child or end event can finish it.
-			g = true;
+			elementOpen = true;
 		}
 
 		public static void main(string[] strarr)
@@ -107,7 +107,7 @@ namespace com.brivilor.demo.diagnostics.content
 
 		static h()
 		{
-			f.bav();
+			ContentDumpHandler.bav();
 			string[] array = new string[16];
 			int count = unpack("a¯5ÑA\u0019/½|Ýcp#.þsÔa|j|¾6Í.m5r¨4\u0088\u0007a¯5ÑCE7\u0011/´(Ø}+yq³8Ì/)5a¹b\u00021â\u0008f¯9Ç?q,a\u0002.þ\n<¨9Æe;!|¿$\u00045°(\u008E\u0008a¯5ÑBp&g\u0004/ó=\u008B\u00045»(\u008E\u0005F\u0088\u001A\u0098)\u0005a¯5ÑC", 5, array, 0);
 			// The second call starts at the count returned by the first, so the two calls fill one

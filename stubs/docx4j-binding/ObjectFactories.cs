@@ -1,0 +1,30 @@
+// Stand-in for the ObjectFactory classes of the docx4j, pptx4j and xlsx4j schema packages that the
+// element model leaves empty: they are registered by name only.
+
+namespace org.docx4j.w14 { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.w15 { public class ObjectFactory : java.lang.Object { } }
+namespace org.pptx4j.pml { public class ObjectFactory : java.lang.Object { } }
+namespace org.xlsx4j.sml { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.dml { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.dml.chart { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.dml.chartDrawing { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.dml.compatibility { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.dml.diagram { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.dml.diagram2008 { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.dml.lockedCanvas { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.dml.picture { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.dml.spreadsheetdrawing { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.dml.wordprocessingDrawing { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.math { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.sharedtypes { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.vml.officedrawing { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.vml.presentationDrawing { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.vml.root { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.vml.spreadsheetDrawing { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.vml.wordprocessingDrawing { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.mce { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.com.microsoft.schemas.office.word.x2010.wordprocessingCanvas { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.com.microsoft.schemas.office.word.x2010.wordprocessingDrawing { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.com.microsoft.schemas.office.word.x2010.wordprocessingGroup { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.com.microsoft.schemas.office.word.x2010.wordprocessingShape { public class ObjectFactory : java.lang.Object { } }
+namespace org.docx4j.com.microsoft.schemas.office.word.x2012.wordprocessingDrawing { public class ObjectFactory : java.lang.Object { } }
