@@ -101,7 +101,7 @@ public class XmlTests
 		return DomNodes.wrap(document);
 	}
 
-	private const string Sample = "<?xml version=\"1.0\"?><a:root xmlns:a=\"urn:a\" a:x=\"1\" y=\"2\"><!--note-->text<![CDATA[<raw>]]><?go now?><a:leaf/></a:root>";
+	private const string Sample = "<?xml version=\"1.0\"?><a:root xmlns:a=\"urn:a\" a:x=\"1\" y=\"2\"><!--note-->text<![CDATA[<raw>]]><?go now?><a:leaf xmlns=\"urn:b\"/></a:root>";
 
 	[Fact]
 	public void WalkerSendsDocumentToLexicalHandler()
@@ -110,7 +110,8 @@ public class XmlTests
 		new Walker().walk(Parse(Sample), recorder);
 		Assert.Equal(new[] { "startDocument", "startPrefixMapping a urn:a", "startElement urn:a root a:root [urn:a x a:x=1] [ y y=2]",
 			"comment note", "characters text", "startCDATA", "characters <raw>", "endCDATA", "processingInstruction go now",
-			"startElement urn:a leaf a:leaf", "endElement urn:a leaf a:leaf", "endElement urn:a root a:root", "endPrefixMapping a", "endDocument" },
+			"startPrefixMapping  urn:b", "startElement urn:a leaf a:leaf", "endElement urn:a leaf a:leaf", "endPrefixMapping ",
+			"endElement urn:a root a:root", "endPrefixMapping a", "endDocument" },
 			recorder.events);
 	}
 
@@ -121,7 +122,8 @@ public class XmlTests
 		new Walker().walk(Parse(Sample), recorder);
 		Assert.Equal(new[] { "startDocument", "startPrefixMapping a urn:a", "startElement urn:a root a:root [urn:a x a:x=1] [ y y=2]",
 			"characters text", "characters <raw>", "processingInstruction go now",
-			"startElement urn:a leaf a:leaf", "endElement urn:a leaf a:leaf", "endElement urn:a root a:root", "endPrefixMapping a", "endDocument" },
+			"startPrefixMapping  urn:b", "startElement urn:a leaf a:leaf", "endElement urn:a leaf a:leaf", "endPrefixMapping ",
+			"endElement urn:a root a:root", "endPrefixMapping a", "endDocument" },
 			recorder.events);
 	}
 

@@ -75,7 +75,7 @@ namespace org.docx4j.openpackaging.parts
 			string t = type ?? "";
 			if (MainDocumentPart.isMainType(t)) return new MainDocumentPart(name, type);
 			if (sameType(t, DocPropsCorePart.Type)) return new DocPropsCorePart(name, type);
-			if (AltChunkType.isWordPackage(t) || relationshipType == EmbeddedPackagePart.RelationshipType) return new EmbeddedPackagePart(name, type);
+			if (relationshipType == EmbeddedPackagePart.RelationshipType) return new EmbeddedPackagePart(name, type);
 			if (relationshipType == AlternativeFormatInputPart.RelationshipType) return new AlternativeFormatInputPart(name, type);
 			if (sameType(t, "image/png")) return new ImagePngPart(name, type);
 			if (sameType(t, "image/jpeg")) return new ImageJpegPart(name, type);
@@ -217,7 +217,7 @@ namespace org.docx4j.openpackaging.parts.WordprocessingML
 		}
 	}
 
-	// A Word document held as a part: embedded (relationship type package) or given as an altChunk.
+	// A package embedded as a part (relationship type package).
 	public class EmbeddedPackagePart : BinaryPart
 	{
 		internal const string RelationshipType = "http://schemas.openxmlformats.org/officeDocument/2006/relationships/package";
@@ -269,12 +269,6 @@ namespace org.docx4j.openpackaging.parts.WordprocessingML
 				if (Array.Exists(type.contentTypes, t => Part.sameType(t, contentType))) return type;
 			}
 			return Unknown;
-		}
-
-		internal static bool isWordPackage(string contentType)
-		{
-			AltChunkType type = forContentType(contentType);
-			return type == WordprocessingML || type == OfficeWordMacroEnabled || type == OfficeWordTemplate || type == OfficeWordMacroEnabledTemplate;
 		}
 	}
 }

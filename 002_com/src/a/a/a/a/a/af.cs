@@ -270,7 +270,7 @@ namespace a.a.a.a.a
 				global::org.w3c.dom.Node attribute = attributes.item(i);
 				if (strings[4] == attribute.getNamespaceURI())
 				{
-					ch.endPrefixMapping(attribute.getLocalName());
+					ch.endPrefixMapping(strings[5] == attribute.getPrefix() ? attribute.getLocalName() : "");
 				}
 			}
 		}
