@@ -18,11 +18,6 @@ namespace java.io
 		public UnsupportedEncodingException(string message) : base(message) { }
 	}
 
-	public class FileNotFoundException : IOException
-	{
-		public FileNotFoundException(string message) : base(message) { }
-	}
-
 	public class File : java.lang.Object
 	{
 		private readonly string path;
@@ -30,9 +25,6 @@ namespace java.io
 		public File(string path) { this.path = path; }
 
 		public string getPath() { return path; }
-		public string getName() { return Path.GetFileName(path); }
-		public string getAbsolutePath() { return Path.GetFullPath(path); }
-		public bool exists() { return global::System.IO.File.Exists(path) || Directory.Exists(path); }
 		public override string toString() { return path; }
 	}
 
@@ -87,16 +79,6 @@ namespace java.io
 		public override string toString() { return Encoding.UTF8.GetString(stream.ToArray()); }
 	}
 
-	/// <summary>Writes to a .NET stream.</summary>
-	public class StreamOutputStream : OutputStream
-	{
-		private readonly Stream stream;
-		public StreamOutputStream(Stream stream) { this.stream = stream; }
-		public override void write(int b) { stream.WriteByte((byte)b); }
-		public override void write(byte[] bytes, int offset, int length) { stream.Write(bytes, offset, length); }
-		public override void flush() { stream.Flush(); }
-	}
-
 	/// <summary>A print stream over a text writer, looked up at each write (System.out and err).</summary>
 	public class PrintStream : OutputStream
 	{
@@ -117,10 +99,8 @@ namespace java.io
 			}
 		}
 
-		public void print(string s) { target().Write(s ?? "null"); }
 		public void println(string s) { target().WriteLine(s ?? "null"); }
 		public void println(object o) { target().WriteLine(java.lang.String.valueOf(o)); }
-		public void println() { target().WriteLine(); }
 		public override void flush() { target().Flush(); }
 		public override void close() { flush(); }
 	}
@@ -195,7 +175,6 @@ namespace java.net
 
 		public static URI create(string text) { return new URI(text); }
 
-		public string getScheme() { return uri.Scheme; }
 		public string getHost() { return uri.Host; }
 		public int getPort() { return uri.Port; }
 		public string getPath() { return uri.AbsolutePath; }

@@ -114,11 +114,6 @@ namespace java.lang
 		java.util.Iterator iterator();
 	}
 
-	public interface Runnable
-	{
-		void run();
-	}
-
 	public interface Deprecated : java.lang.annotation.Annotation
 	{
 	}
@@ -128,8 +123,6 @@ namespace java.lang
 	{
 		internal abstract object Value { get; }
 		public virtual int intValue() { return Convert.ToInt32(Value); }
-		public virtual long longValue() { return Convert.ToInt64(Value); }
-		public virtual double doubleValue() { return Convert.ToDouble(Value); }
 		public override string toString() { return String.valueOf(Value); }
 		public override bool equals(object obj) { return obj != null && obj.GetType() == GetType() && Value.Equals(((Number)obj).Value); }
 		public override int hashCode() { return Value.GetHashCode(); }
@@ -144,7 +137,6 @@ namespace java.lang
 		public static Integer valueOf(int i) { return new Integer(i); }
 		public override int intValue() { return value; }
 		public int compareTo(object obj) { return value.CompareTo(((Integer)obj).value); }
-		public static string toHexString(int i) { return i.ToString("x"); }
 	}
 
 	public sealed class Long : Number
@@ -247,7 +239,6 @@ namespace java.lang
 		protected Throwable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 
 		public virtual string getMessage() { return message; }
-		public global::System.Exception getCause() { return InnerException; }
 		public void printStackTrace() { instancehelper_printStackTrace(this); }
 
 		public override string ToString()
@@ -294,11 +285,6 @@ namespace java.lang
 		public IllegalStateException(string message) : base(message) { }
 	}
 
-	public class UnsupportedOperationException : RuntimeException
-	{
-		public UnsupportedOperationException(string message) : base(message) { }
-	}
-
 	public class ReflectiveOperationException : Exception
 	{
 		public ReflectiveOperationException(string message) : base(message) { }
@@ -308,10 +294,6 @@ namespace java.lang
 	public class NoSuchMethodException : ReflectiveOperationException
 	{
 		public NoSuchMethodException(string message) : base(message) { }
-	}
-
-	public class InterruptedException : Exception
-	{
 	}
 
 	public sealed class StringBuilder : Object
@@ -350,10 +332,6 @@ namespace java.lang
 			switch (key)
 			{
 				case "user.dir": return global::System.IO.Directory.GetCurrentDirectory();
-				case "user.home": return global::System.Environment.GetFolderPath(global::System.Environment.SpecialFolder.UserProfile);
-				case "java.io.tmpdir": return global::System.IO.Path.GetTempPath();
-				case "file.separator": return "/";
-				case "line.separator": return "\n";
 				default: return null;
 			}
 		}
@@ -390,6 +368,5 @@ namespace java.math
 		internal override object Value { get { return value; } }
 		public static BigInteger valueOf(long l) { return new BigInteger(l); }
 		public override int intValue() { return (int)value; }
-		public override long longValue() { return (long)value; }
 	}
 }

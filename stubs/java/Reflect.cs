@@ -50,12 +50,6 @@ namespace java.lang
 			return string.IsNullOrEmpty(type.Namespace) ? simple : type.Namespace + "." + simple;
 		}
 
-		public string getSimpleName()
-		{
-			string name = getName();
-			return name.Substring(global::System.Math.Max(name.LastIndexOf('.'), name.LastIndexOf('$')) + 1);
-		}
-
 		public Package getPackage()
 		{
 			if (type.IsPrimitive || type.IsArray) return null;
@@ -68,11 +62,7 @@ namespace java.lang
 
 		public bool isInterface() { return type.IsInterface; }
 
-		public bool isEnum() { return type.IsSubclassOf(typeof(Enum)); }
-
 		public bool isAssignableFrom(Class other) { return type.IsAssignableFrom(other.type); }
-
-		public bool isInstance(object obj) { return type.IsInstanceOfType(obj); }
 
 		public ClassLoader getClassLoader(ikvm.@internal.CallerID caller) { return new ClassLoader(); }
 
@@ -98,11 +88,6 @@ namespace java.lang
 				}
 			}
 			throw new NoSuchMethodException(getName() + "." + name + "(" + string.Join(", ", parameterTypes.Select(c => c.getName())) + ")");
-		}
-
-		public object newInstance()
-		{
-			return Activator.CreateInstance(type, true);
 		}
 
 		private IEnumerable<MethodInfo> DeclaredMethods()
@@ -179,7 +164,6 @@ namespace java.lang.reflect
 	public sealed class InvocationTargetException : java.lang.ReflectiveOperationException
 	{
 		public InvocationTargetException(global::System.Exception cause) : base(cause) { }
-		public global::System.Exception getTargetException() { return InnerException; }
 	}
 
 	public sealed class Method : java.lang.Object
@@ -220,8 +204,6 @@ namespace java.lang.reflect
 			}
 			return method.GetCustomAttributes(true).FirstOrDefault(a => annotationClass.Type.IsInstanceOfType(a));
 		}
-
-		public bool isAnnotationPresent(java.lang.Class annotationClass) { return getAnnotation(annotationClass) != null; }
 
 		public object invoke(object obj, object[] args)
 		{

@@ -43,19 +43,8 @@ namespace java.util
 		object get(object key);
 		object put(object key, object value);
 		object remove(object key);
-		bool containsKey(object key);
 		int size();
-		bool isEmpty();
 		void clear();
-		Set keySet();
-		Collection values();
-		Set entrySet();
-
-		public interface Entry
-		{
-			object getKey();
-			object getValue();
-		}
 	}
 
 	internal sealed class EnumeratorIterator : java.lang.Object, Iterator
@@ -121,7 +110,6 @@ namespace java.util
 		public object remove(int index) { object old = items[index]; items.RemoveAt(index); return old; }
 		public void clear() { items.Clear(); }
 		public object[] toArray() { return items.ToArray(); }
-		public bool addAll(Collection c) { foreach (object o in c) items.Add(o); return true; }
 		public Iterator iterator() { return new EnumeratorIterator(items, o => items.Remove(o)); }
 		public IEnumerator GetEnumerator() { return items.GetEnumerator(); }
 		public override string toString() { return "[" + string.Join(", ", items.Select(java.lang.String.valueOf)) + "]"; }
@@ -137,7 +125,6 @@ namespace java.util
 		public object push(object o) { items.Add(o); return o; }
 		public object peek() { if (items.Count == 0) throw new EmptyStackException(); return items[items.Count - 1]; }
 		public object pop() { object top = peek(); items.RemoveAt(items.Count - 1); return top; }
-		public bool empty() { return items.Count == 0; }
 	}
 
 	public class EmptyStackException : java.lang.RuntimeException
@@ -173,46 +160,8 @@ namespace java.util
 			return old;
 		}
 
-		public bool containsKey(object key) { return key == null ? hasNullKey : map.ContainsKey(key); }
 		public int size() { return map.Count + (hasNullKey ? 1 : 0); }
-		public bool isEmpty() { return size() == 0; }
 		public void clear() { map.Clear(); hasNullKey = false; nullValue = null; }
-
-		private IEnumerable<KeyValuePair<object, object>> Pairs()
-		{
-			if (hasNullKey) yield return new KeyValuePair<object, object>(null, nullValue);
-			foreach (var pair in map) yield return pair;
-		}
-
-		public Set keySet()
-		{
-			var set = new HashSet();
-			foreach (var pair in Pairs()) set.add(pair.Key);
-			return set;
-		}
-
-		public Collection values()
-		{
-			var list = new ArrayList();
-			foreach (var pair in Pairs()) list.add(pair.Value);
-			return list;
-		}
-
-		public Set entrySet()
-		{
-			var set = new HashSet();
-			foreach (var pair in Pairs()) set.add(new SimpleEntry(pair.Key, pair.Value));
-			return set;
-		}
-
-		private sealed class SimpleEntry : java.lang.Object, Map.Entry
-		{
-			private readonly object key;
-			private readonly object value;
-			internal SimpleEntry(object key, object value) { this.key = key; this.value = value; }
-			public object getKey() { return key; }
-			public object getValue() { return value; }
-		}
 	}
 
 	public class HashSet : java.lang.Object, Set
@@ -270,11 +219,6 @@ namespace java.util.logging
 
 		public void info(string message) { Console.Error.WriteLine("INFO: " + message); }
 
-		public void warning(string message) { Console.Error.WriteLine("WARNING: " + message); }
-
-		public void severe(string message) { Console.Error.WriteLine("SEVERE: " + message); }
-
-		public void fine(string message) { }
 	}
 }
 
