@@ -76,6 +76,7 @@ namespace org.glassfish.grizzly.http.server
 				{
 					handlers.Add(new KeyValuePair<string, HttpHandler>("/" + mapping.Trim('/'), handler));
 				}
+				handlers.Sort((x, y) => y.Key.Length - x.Key.Length);
 			}
 		}
 	}
@@ -212,7 +213,7 @@ namespace org.glassfish.grizzly.http.server
 			KeyValuePair<string, HttpHandler>[] handlers;
 			lock (configuration.handlers)
 			{
-				handlers = configuration.handlers.OrderByDescending(h => h.Key.Length).ToArray();
+				handlers = configuration.handlers.ToArray();
 			}
 			foreach (var h in handlers)
 			{

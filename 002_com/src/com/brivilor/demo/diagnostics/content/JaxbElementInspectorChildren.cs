@@ -24,7 +24,7 @@ namespace com.brivilor.demo.diagnostics.content
 			{
 				string getterName = getter.getName();
 				if (!getterName.StartsWith("get") || getterName.Length == 3 || getter.getParameterTypes().Length > 0
-					|| getterName.Equals("getParent") || getterName.Equals("getClass") || getterName.Contains("Rsid") || this.IsDeprecated(getter))
+					|| getterName.Equals("getParent") || getterName.Contains("Rsid") || this.IsDeprecated(getter))
 				{
 					continue;
 				}
@@ -80,20 +80,20 @@ namespace com.brivilor.demo.diagnostics.content
 			MethodIndex index = this.ResolveFactory(child, sb);
 			java.lang.reflect.Method method = index.FindElementMethod(child, node != null ? node.getLocalName() : elementName, parentType);
 			MethodDescriptor element = new MethodDescriptor(method, this.Counts, this.SeenTypeNames);
-			string childName = element.ShortName;
+			// A JAXBElement is built from its value: the value is created first, then wrapped.
+			string valueName = element.ShortName;
+			string arguments = "";
 			if (method.getParameterTypes().Length > 0)
 			{
 				javax.xml.bind.annotation.XmlElementDecl declaration = (javax.xml.bind.annotation.XmlElementDecl)method.getAnnotation(ikvm.@internal.ClassLiteral<javax.xml.bind.annotation.XmlElementDecl>.Value);
 				MethodDescriptor value = new MethodDescriptor(index.FindElementMethod(org.docx4j.XmlUtils.unwrap(child), declaration.name(), null), this.Counts, this.SeenTypeNames);
 				sb.append(indent + value.TypeName + " " + value.ShortName + " = " + index.GetSimpleName() + "." + value.MemberName + "();\n");
-				sb.append(indent + element.TypeName + " " + childName + " = " + index.GetSimpleName() + "." + method.getName() + "(" + value.ShortName + ");\n");
-				sb.append(indent + parentName + "." + call + "(" + childName + ");\n");
-				sb.append(this.DescribeChildren(value.ShortName, org.docx4j.XmlUtils.unwrap(child), node == null ? null : node.getChildNodes(), indent));
-				return;
+				valueName = value.ShortName;
+				arguments = value.ShortName;
 			}
-			sb.append(indent + element.TypeName + " " + childName + " = " + index.GetSimpleName() + "." + element.MemberName + "();\n");
-			sb.append(indent + parentName + "." + call + "(" + childName + ");\n");
-			sb.append(this.DescribeChildren(childName, child, node == null ? null : node.getChildNodes(), indent));
+			sb.append(indent + element.TypeName + " " + element.ShortName + " = " + index.GetSimpleName() + "." + element.MemberName + "(" + arguments + ");\n");
+			sb.append(indent + parentName + "." + call + "(" + element.ShortName + ");\n");
+			sb.append(this.DescribeChildren(valueName, org.docx4j.XmlUtils.unwrap(child), node == null ? null : node.getChildNodes(), indent));
 		}
 
 		/// <summary>A simple value as a Java literal.</summary>

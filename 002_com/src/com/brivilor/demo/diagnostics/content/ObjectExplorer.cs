@@ -29,19 +29,21 @@ namespace com.brivilor.demo.diagnostics.content
 			{
 				return null;
 			}
+			// Each step is counted and written by an XPathLevel, as the linked pages count them.
 			string xpath = "";
 			for (; node != null && node.getNodeType() == org.w3c.dom.Node.ELEMENT_NODE; node = node.getParentNode())
 			{
-				int index = 1;
-				for (org.w3c.dom.Node sibling = node.getParentNode().getFirstChild(); sibling != node; sibling = sibling.getNextSibling())
+				Codegen.Xml.XPathLevel level = new Codegen.Xml.XPathLevel();
+				for (org.w3c.dom.Node sibling = node.getParentNode().getFirstChild(); sibling != node.getNextSibling(); sibling = sibling.getNextSibling())
 				{
-					if (sibling.getNodeType() == org.w3c.dom.Node.ELEMENT_NODE && sibling.getLocalName() == node.getLocalName()
-						&& sibling.getNamespaceURI() == node.getNamespaceURI())
+					if (sibling.getNodeType() == org.w3c.dom.Node.ELEMENT_NODE)
 					{
-						index++;
+						level.addChild(sibling.getNamespaceURI(), sibling.getLocalName(), sibling.getNodeName());
 					}
 				}
-				xpath = "/" + node.getNodeName() + "[" + index + "]" + xpath;
+				java.lang.StringBuilder step = new java.lang.StringBuilder();
+				level.appendTo(step);
+				xpath = step.toString() + xpath;
 			}
 			return "/api/objx?xpath=" + java.net.URLEncoder.encode(xpath, "UTF-8");
 		}
