@@ -130,6 +130,8 @@ public class ServerTests : IClassFixture<ServerTests.Running>
 		string text = Object("/w:document[1]/w:body[1]/w:p[1]/w:r[1]/w:t[1]");
 		Assert.Contains("javax.xml.bind.JAXBElement of /org/docx4j/wml/Text.html", text);
 		Assert.Contains("= wmlObjectFactory.createRT(text);", text);
+		Assert.Contains("text.setValue(&quot;Hello &quot;);", text);
+		Assert.Contains("sectprpgsz.setW(BigInteger.valueOf(11906L));", Object("/w:document[1]/w:body[1]/w:sectPr[1]"));
 		Assert.Contains("Text in a box", Object("/w:document[1]/w:body[1]/w:p[2]/w:r[1]/w:pict[1]/v:shape[1]/v:textbox[1]/w:txbxContent[1]/w:p[1]"));
 		Assert.Contains("/w:document[1]/w:body[1]/w:p[9]", Object("/w:document[1]/w:body[1]/w:p[9]"));
 	}

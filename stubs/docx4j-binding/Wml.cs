@@ -27,14 +27,19 @@ namespace org.docx4j.wml
 	}
 
 	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
-	[XmlType(name = "CT_Body", propOrder = new string[] { "content" })]
+	[XmlType(name = "CT_Body", propOrder = new string[] { "content", "sectPr" })]
 	public class Body : java.lang.Object, Child
 	{
 		[XmlAnyElement(lax = true)]
 		[Signature("Ljava/util/List<Ljava/lang/Object;>;")]
 		protected internal List content;
+		[XmlElement(name = "sectPr")]
+		protected internal SectPr sectPr;
 		[XmlTransient]
 		private object parent;
+
+		public virtual SectPr getSectPr() { return sectPr; }
+		public virtual void setSectPr(SectPr value) { sectPr = value; }
 
 		[Signature("()Ljava/util/List<Ljava/lang/Object;>;")]
 		public virtual List getContent()
@@ -48,6 +53,40 @@ namespace org.docx4j.wml
 
 		public virtual object getParent() { return parent; }
 		public virtual void setParent(object parent) { this.parent = parent; }
+	}
+
+	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+	[XmlType(name = "CT_SectPr", propOrder = new string[] { "pgSz" })]
+	public class SectPr : java.lang.Object, Child
+	{
+		[XmlElement(name = "pgSz")]
+		protected internal SectPr.PgSz pgSz;
+		[XmlTransient]
+		private object parent;
+
+		public virtual SectPr.PgSz getPgSz() { return pgSz; }
+		public virtual void setPgSz(SectPr.PgSz value) { pgSz = value; }
+		public virtual object getParent() { return parent; }
+		public virtual void setParent(object parent) { this.parent = parent; }
+
+		[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
+		[XmlType(name = "")]
+		public class PgSz : java.lang.Object, Child
+		{
+			[XmlAttribute(name = "w", @namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main")]
+			protected internal java.math.BigInteger w;
+			[XmlAttribute(name = "h", @namespace = "http://schemas.openxmlformats.org/wordprocessingml/2006/main")]
+			protected internal java.math.BigInteger h;
+			[XmlTransient]
+			private object parent;
+
+			public virtual java.math.BigInteger getW() { return w; }
+			public virtual void setW(java.math.BigInteger value) { w = value; }
+			public virtual java.math.BigInteger getH() { return h; }
+			public virtual void setH(java.math.BigInteger value) { h = value; }
+			public virtual object getParent() { return parent; }
+			public virtual void setParent(object parent) { this.parent = parent; }
+		}
 	}
 
 	[XmlAccessorType(XmlAccessType.__Enum.FIELD)]
@@ -336,6 +375,8 @@ namespace org.docx4j.wml
 	{
 		public virtual Document createDocument() { return new Document(); }
 		public virtual Body createBody() { return new Body(); }
+		public virtual SectPr createSectPr() { return new SectPr(); }
+		public virtual SectPr.PgSz createSectPrPgSz() { return new SectPr.PgSz(); }
 		public virtual P createP() { return new P(); }
 		public virtual PPr createPPr() { return new PPr(); }
 		public virtual Jc createJc() { return new Jc(); }

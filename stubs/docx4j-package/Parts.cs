@@ -73,10 +73,10 @@ namespace org.docx4j.openpackaging.parts
 		internal static Part create(PartName name, string type, string relationshipType)
 		{
 			string t = type ?? "";
-			if (MainDocumentPart.isMainType(t)) return new MainDocumentPart(name, type);
-			if (sameType(t, DocPropsCorePart.Type)) return new DocPropsCorePart(name, type);
 			if (relationshipType == EmbeddedPackagePart.RelationshipType) return new EmbeddedPackagePart(name, type);
 			if (relationshipType == AlternativeFormatInputPart.RelationshipType) return new AlternativeFormatInputPart(name, type);
+			if (MainDocumentPart.isMainType(t)) return new MainDocumentPart(name, type);
+			if (sameType(t, DocPropsCorePart.Type)) return new DocPropsCorePart(name, type);
 			if (sameType(t, "image/png")) return new ImagePngPart(name, type);
 			if (sameType(t, "image/jpeg")) return new ImageJpegPart(name, type);
 			if (sameType(t, "image/gif")) return new ImageGifPart(name, type);
@@ -245,10 +245,10 @@ namespace org.docx4j.openpackaging.parts.WordprocessingML
 		public static readonly AltChunkType Mht = new AltChunkType("Mht", 1, "message/rfc822", "multipart/related");
 		public static readonly AltChunkType Xml = new AltChunkType("Xml", 2, "application/xml", "text/xml");
 		public static readonly AltChunkType TextPlain = new AltChunkType("TextPlain", 3, "text/plain");
-		public static readonly AltChunkType WordprocessingML = new AltChunkType("WordprocessingML", 4, "application/vnd.openxmlformats-officedocument.wordprocessingml.document");
-		public static readonly AltChunkType OfficeWordMacroEnabled = new AltChunkType("OfficeWordMacroEnabled", 5, "application/vnd.ms-word.document.macroEnabled.12");
-		public static readonly AltChunkType OfficeWordTemplate = new AltChunkType("OfficeWordTemplate", 6, "application/vnd.openxmlformats-officedocument.wordprocessingml.template");
-		public static readonly AltChunkType OfficeWordMacroEnabledTemplate = new AltChunkType("OfficeWordMacroEnabledTemplate", 7, "application/vnd.ms-word.template.macroEnabled.12");
+		public static readonly AltChunkType WordprocessingML = new AltChunkType("WordprocessingML", 4, "application/vnd.openxmlformats-officedocument.wordprocessingml.document", "application/vnd.openxmlformats-officedocument.wordprocessingml.document.main+xml");
+		public static readonly AltChunkType OfficeWordMacroEnabled = new AltChunkType("OfficeWordMacroEnabled", 5, "application/vnd.ms-word.document.macroEnabled.12", "application/vnd.ms-word.document.macroEnabled.main+xml");
+		public static readonly AltChunkType OfficeWordTemplate = new AltChunkType("OfficeWordTemplate", 6, "application/vnd.openxmlformats-officedocument.wordprocessingml.template", "application/vnd.openxmlformats-officedocument.wordprocessingml.template.main+xml");
+		public static readonly AltChunkType OfficeWordMacroEnabledTemplate = new AltChunkType("OfficeWordMacroEnabledTemplate", 7, "application/vnd.ms-word.template.macroEnabled.12", "application/vnd.ms-word.template.macroEnabledTemplate.main+xml");
 		public static readonly AltChunkType Rtf = new AltChunkType("Rtf", 8, "application/rtf", "text/rtf");
 		public static readonly AltChunkType Html = new AltChunkType("Html", 9, "text/html");
 		public static readonly AltChunkType Unknown = new AltChunkType("Unknown", 10);

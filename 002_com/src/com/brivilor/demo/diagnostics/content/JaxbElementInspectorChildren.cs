@@ -6,10 +6,11 @@ namespace com.brivilor.demo.diagnostics.content
 		/// <summary>
 		/// The statements that build each child of obj (the variable called name): a factory call for
 		/// each child object, the call that hands it to obj, and a setter call for each simple value,
-		/// then the children's own statements. childNodes are obj's DOM children.
+		/// then the children's own statements. childNodes are obj's DOM children; a JAXBElement is described by its value.
 		/// </summary>
 		internal virtual string DescribeChildren(string name, object obj, org.w3c.dom.NodeList childNodes, string indent)
 		{
+			obj = org.docx4j.XmlUtils.unwrap(obj);
 			java.lang.StringBuilder sb = new java.lang.StringBuilder();
 			java.util.ArrayList nodes = new java.util.ArrayList();
 			for (int i = 0; childNodes != null && i < childNodes.getLength(); i++)
