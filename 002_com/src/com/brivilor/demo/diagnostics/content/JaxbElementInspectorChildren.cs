@@ -94,7 +94,7 @@ namespace com.brivilor.demo.diagnostics.content
 			}
 			sb.append(indent + element.TypeName + " " + element.ShortName + " = " + index.GetSimpleName() + "." + element.MemberName + "(" + arguments + ");\n");
 			sb.append(indent + parentName + "." + call + "(" + element.ShortName + ");\n");
-			sb.append(this.DescribeChildren(valueName, org.docx4j.XmlUtils.unwrap(child), node == null ? null : node.getChildNodes(), indent));
+			sb.append(this.DescribeChildren(valueName, child, node == null ? null : node.getChildNodes(), indent));
 		}
 
 		/// <summary>A simple value as a Java literal.</summary>
