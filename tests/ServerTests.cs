@@ -78,6 +78,28 @@ public class ServerTests : IClassFixture<ServerTests.Running>
 		Assert.Contains("/word/document.xml", graph);
 		Assert.Contains("/docProps/core.xml", graph);
 		Assert.Equal(graph, Text("api/pkg"));
+		AssertWellFormed(graph);
+	}
+
+	[Fact]
+	public void PkgGivesEachPartItsOwnNodeOnConcurrentRequests()
+	{
+		Use("data/parts.docx");
+		string graph = Text("api/pkg");
+		AssertWellFormed(graph);
+		Assert.Contains("\"_0000/word/media/image1.png\" [URL=", graph);
+		Assert.Contains("\"_0000/word/embeddings/oleObject1.bin\" [URL=", graph);
+		object package = SimpleSession.getSession().getAttribute(Server.getPackageAttribute());
+		System.Threading.Tasks.Parallel.For(0, 400, i => Assert.Equal(graph, com.brivilor.demo.diagnostics.a.PkgStructure.getPkgStructureFilter((org.docx4j.openpackaging.packages.OpcPackage)package, "0")));
+	}
+
+	/// <summary>Outside its quoted strings, a graph closes each bracket it opens and gives each attribute list a node.</summary>
+	private static void AssertWellFormed(string graph)
+	{
+		string bare = System.Text.RegularExpressions.Regex.Replace(graph, "\"(\\\\.|[^\"\\\\])*\"", "\"\"");
+		Assert.Equal(bare.Split('[').Length, bare.Split(']').Length);
+		Assert.Equal(bare.Split('{').Length, bare.Split('}').Length);
+		Assert.DoesNotContain(";[", bare);
 	}
 
 	[Fact]
@@ -145,6 +167,8 @@ public class ServerTests : IClassFixture<ServerTests.Running>
 		Assert.Contains("jc.setVal(JcEnumeration.CENTER);", page);
 		Assert.Contains("BigInteger.valueOf(28", page);
 		Assert.Contains("Centred words in italics", page);
+		Part("/word/styles.xml");
+		Assert.Contains("package org.w3c.dom", Object("/w:styles[1]"));
 	}
 
 	[Fact]

@@ -67,6 +67,11 @@ namespace javax.ws.rs
 		{
 			this.status = status;
 		}
+
+		public WebApplicationException(core.Response.Status status)
+		{
+			this.status = status;
+		}
 	}
 }
 
@@ -144,6 +149,8 @@ namespace javax.ws.rs.core
 		public sealed class Status : java.lang.Enum
 		{
 			public static readonly Status INTERNAL_SERVER_ERROR = new Status("INTERNAL_SERVER_ERROR", 0, 500);
+			public static readonly Status BAD_REQUEST = new Status("BAD_REQUEST", 1, 400);
+			public static readonly Status NOT_FOUND = new Status("NOT_FOUND", 2, 404);
 
 			internal readonly int code;
 

@@ -75,6 +75,11 @@ namespace com.brivilor.demo.diagnostics.Export
                 return Response.ok(literals[9], literals[7]).build();
             }
 
+            if (SimpleSession.getSession().getAttribute(Server.getPackageAttribute()) == null)
+            {
+                throw new WebApplicationException(Response.Status.NOT_FOUND);
+            }
+
             try
             {
                 SimpleSession session = SimpleSession.getSession();

@@ -39,6 +39,7 @@ namespace com.brivilor.demo.diagnostics.a
 
 		public static HashMap visitedParts = new HashMap();
 
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public static string getPkgStructureFilter(OpcPackage op, string nonce)
 		{
 			RelationshipsPart rp = op.getRelationshipsPart();
@@ -78,7 +79,7 @@ namespace com.brivilor.demo.diagnostics.a
             sb.append(/* NOI18N */"_Content_Types_XML ");
 			ContentTypeManager mgr = op.getContentTypeManager();
 			String xml = mgr.ToString();
-            sb.append(/* NOI18N */"[label=\"" + xml.Replace(/* NOI18N */ "<", /* NOI18N */ "<") + /* NOI18N */ "\";];");
+            sb.append(/* NOI18N */"[label=\"" + xml.Replace(/* NOI18N */ "\"", /* NOI18N */ "\\\"") + /* NOI18N */ "\";];");
             sb.append(/* NOI18N */"}");
 		}
 
@@ -115,10 +116,10 @@ namespace com.brivilor.demo.diagnostics.a
             {
                 try
                 {
-                    sb.append("\n  " + sRels
-                        + " [URL=\"/demo/brivilor/pkg/files?partName=" + URLEncoder.encode(p.getPartName().ToString(), "UTF-8")
+                    sb.append("\n  \"" + sRels + p.getPartName()
+                        + "\" [URL=\"/demo/brivilor/pkg/files?partName=" + URLEncoder.encode(p.getPartName().ToString(), "UTF-8")
                         + "\" target=\"_self\""
-                        + "  label=\"<B>" + p.getPartName() + "</B>\"];"
+                        + "  label=\"<B>" + p.getPartName() + "</B>\"]"
                         );
                 }
                 catch (UnsupportedEncodingException e)
@@ -128,11 +129,11 @@ namespace com.brivilor.demo.diagnostics.a
             }
             else
             {
-                sb.append("\n  " + sRels + p.getPartName() + "\";");
+                sb.append("\n  \"" + sRels + p.getPartName() + "\"");
             }
 
             sb.append("[" + /* NOI18N */ "tooltip=\"Part " + parentRelId + "\";");
-            sb.append("[" + /* NOI18N */ "tooltip=\"Part " + p.getContentType() + "\";");
+            sb.append(/* NOI18N */ "tooltip=\"Part " + p.getContentType() + "\";");
 
             if (visitedParts.get(p) != null)
             {
@@ -145,13 +146,13 @@ namespace com.brivilor.demo.diagnostics.a
                 if (p is JaxbXmlPart)
                 {
                     object element = ((JaxbXmlPart) p).getJaxbElement();
-                    sb.append("[" + /* NOI18N */ "tooltip=\"Part " + getLabel(p) + " / " + getElementLabel(XmlUtils.unwrap(element)) + "\";");
+                    sb.append(/* NOI18N */ "tooltip=\"Part " + (getLabel(p) + " / " + getElementLabel(XmlUtils.unwrap(element))).Replace("\"", "\\\"") + "\";");
                 }
                 else
                 {
-                    sb.append("[" + /* NOI18N */ "tooltip=\"Part " + getLabel(p) + "\";");
+                    sb.append(/* NOI18N */ "tooltip=\"Part " + getLabel(p).Replace("\"", "\\\"") + "\";");
                 }
-                sb.append("[" + /* NOI18N */ "tooltip=\"Part " + parentRelType + "\";");
+                sb.append(/* NOI18N */ "tooltip=\"Part " + parentRelType + "\";");
             }
 
             sb.append(/* NOI18N */"bgcolor=white;fontcolor=blue;shape=ellipse;];");
@@ -236,6 +237,10 @@ namespace com.brivilor.demo.diagnostics.a
 		{
 			SimpleSession session = SimpleSession.getSession();
 			OpcPackage op = (OpcPackage) session.getAttribute(com.brivilor.office.Server.getPackageAttribute());
+			if (op == null)
+			{
+				throw new WebApplicationException(StatusCode.NOT_FOUND);
+			}
             try
 			{
 				string viz = getPkgStructureFilter(op, /* NOI18N */"0");

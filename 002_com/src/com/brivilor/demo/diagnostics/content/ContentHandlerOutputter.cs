@@ -119,7 +119,7 @@ namespace com.brivilor.demo.diagnostics.content
 			if (this.elementOpen)
 			{
 				this.write(this.closeBracket, false);
-				if (new string(charr).Trim().Length == 0)
+				if (new string(charr, i1, i2).Trim().Length == 0)
 				{
 					this.write("\"", false);
 				}

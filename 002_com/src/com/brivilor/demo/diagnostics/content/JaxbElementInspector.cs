@@ -165,7 +165,7 @@ namespace com.brivilor.demo.diagnostics.content
 				sb.append(Strings[22] + message + Strings[45]);
 				Log.error(message);
 			}
-			if (!this.ElementNames.contains(index.GetSimpleName()))
+			else if (!this.ElementNames.contains(index.GetSimpleName()))
 			{
 				sb.append(index.GetDisplayName() + "\n");
 				this.ElementNames.add(index.GetSimpleName());
@@ -298,6 +298,10 @@ namespace com.brivilor.demo.diagnostics.content
 				Log.warn(ex.Message);
 			}
 			MethodIndex index = inspector.ResolveFactory(obj, sb);
+			if (index == null)
+			{
+				return sb.toString();
+			}
 			java.lang.reflect.Method method = index.FindElementMethod(obj, n.getLocalName(), parentClass);
 			string body;
 			if (method.getParameterTypes().Length > 0)

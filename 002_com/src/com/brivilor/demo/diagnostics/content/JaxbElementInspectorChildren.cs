@@ -79,6 +79,10 @@ namespace com.brivilor.demo.diagnostics.content
 				}
 			}
 			MethodIndex index = this.ResolveFactory(child, sb);
+			if (index == null)
+			{
+				return;
+			}
 			java.lang.reflect.Method method = index.FindElementMethod(child, node != null ? node.getLocalName() : elementName, parentType);
 			MethodDescriptor element = new MethodDescriptor(method, this.Counts, this.SeenTypeNames);
 			// A JAXBElement is built from its value: the value is created first, then wrapped.

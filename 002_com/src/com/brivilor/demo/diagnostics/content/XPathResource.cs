@@ -131,6 +131,9 @@ namespace com.brivilor.demo.diagnostics.content {
         [GET]
         public virtual Response ExploreXPath([Context] javax.servlet.http.HttpServletRequest hsr, [Context] javax.servlet.ServletContext sc, [QueryParam("xpath")] string xpath) {
             this.ServletContext = sc;
+            if (xpath == null) {
+                throw new WebApplicationException(Response.Status.BAD_REQUEST);
+            }
             try {
                 OpcPackage opcPackage = (OpcPackage)com.brivilor.office.SimpleSession.getSession().getAttribute(com.brivilor.office.Server.getPackageAttribute());
                 JaxbXmlPart part = (JaxbXmlPart)com.brivilor.office.SimpleSession.getSession().getAttribute(Literals[14]);
