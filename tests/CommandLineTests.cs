@@ -44,9 +44,9 @@ public class CommandLineTests
 	}
 
 	[Fact]
-	public void HLinksEveryElementToItsXPath()
+	public void GenQueryHandlerLinksEveryElementToItsXPath()
 	{
-		string output = Run(h.main);
+		string output = Run(GenQueryHandler.main);
 		string secondRun = java.net.URLEncoder.encode("/w:document[1]/w:body[1]/w:p[1]/w:r[2]", "UTF-8");
 		Assert.Contains("&lt;<a href=\"/api/objx?xpath=" + secondRun + "\">w:r</a>&gt;", output);
 		MainDocumentPart part = WordprocessingMLPackage.load(new java.io.File("test.docx")).getMainDocumentPart();

@@ -44,9 +44,9 @@ public class XmlTests
 		public void comment(char[] ch, int start, int length) { events.Add("comment " + new string(ch, start, length)); }
 	}
 
-	private class Walker : global::a.a.a.a.a.af
+	private class Walker : global::a.a.a.a.a.DomToSaxWalker
 	{
-		public void walk(Node n, ContentHandler ch) { g(n, ch); }
+		public void Walk(Node n, ContentHandler ch) { walk(n, ch); }
 	}
 
 	private static void Open(XPathTrackingFilter f, string uri, string localName, string qName)
@@ -107,7 +107,7 @@ public class XmlTests
 	public void WalkerSendsDocumentToLexicalHandler()
 	{
 		LexicalRecorder recorder = new LexicalRecorder();
-		new Walker().walk(Parse(Sample), recorder);
+		new Walker().Walk(Parse(Sample), recorder);
 		Assert.Equal(new[] { "startDocument", "startPrefixMapping a urn:a", "startElement urn:a root a:root [urn:a x a:x=1] [ y y=2]",
 			"comment note", "characters text", "startCDATA", "characters <raw>", "endCDATA", "processingInstruction go now",
 			"startPrefixMapping  urn:b", "startElement urn:a leaf a:leaf", "endElement urn:a leaf a:leaf", "endPrefixMapping ",
@@ -119,7 +119,7 @@ public class XmlTests
 	public void WalkerSendsCDataAsCharactersAndDropsCommentsForPlainHandler()
 	{
 		Recorder recorder = new Recorder();
-		new Walker().walk(Parse(Sample), recorder);
+		new Walker().Walk(Parse(Sample), recorder);
 		Assert.Equal(new[] { "startDocument", "startPrefixMapping a urn:a", "startElement urn:a root a:root [urn:a x a:x=1] [ y y=2]",
 			"characters text", "characters <raw>", "processingInstruction go now",
 			"startPrefixMapping  urn:b", "startElement urn:a leaf a:leaf", "endElement urn:a leaf a:leaf", "endPrefixMapping ",
@@ -132,9 +132,9 @@ public class XmlTests
 	{
 		Recorder recorder = new Recorder();
 		Walker walker = new Walker();
-		walker.a(true);
-		walker.c(false);
-		walker.walk(Parse("<a:root xmlns:a=\"urn:a\" y=\"2\"/>"), recorder);
+		walker.setNamespaceDeclarationsAsAttributes(true);
+		walker.setDocumentEvents(false);
+		walker.Walk(Parse("<a:root xmlns:a=\"urn:a\" y=\"2\"/>"), recorder);
 		Assert.Equal(new[] { "startElement urn:a root a:root [http://www.w3.org/2000/xmlns/ a xmlns:a=urn:a] [ y y=2]", "endElement urn:a root a:root" },
 			recorder.events);
 	}
@@ -146,7 +146,7 @@ public class XmlTests
 		document.LoadXml("<root/>");
 		document.DocumentElement.AppendChild(document.CreateEntityReference("ent"));
 		Recorder recorder = new Recorder();
-		new Walker().walk(DomNodes.wrap(document.DocumentElement), recorder);
+		new Walker().Walk(DomNodes.wrap(document.DocumentElement), recorder);
 		Assert.Equal(new[] { "startElement  root root", "skippedEntity ent", "endElement  root root" }, recorder.events);
 	}
 
@@ -155,6 +155,6 @@ public class XmlTests
 	{
 		XmlDocument document = new XmlDocument();
 		document.LoadXml("<root y=\"2\"/>");
-		Assert.Throws<java.lang.IllegalStateException>(() => new Walker().walk(DomNodes.wrap(document.DocumentElement.Attributes[0]), new Recorder()));
+		Assert.Throws<java.lang.IllegalStateException>(() => new Walker().Walk(DomNodes.wrap(document.DocumentElement.Attributes[0]), new Recorder()));
 	}
 }

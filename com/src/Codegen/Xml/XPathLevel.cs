@@ -14,7 +14,7 @@ namespace Codegen.Xml {
         
         private static string[] strings;
         
-        public static bool e;
+        public static bool countWalks;
         
         public XPathLevel() {
             this.childCounts = new global::java.util.HashMap();

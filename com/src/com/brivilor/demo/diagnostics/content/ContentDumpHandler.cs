@@ -174,7 +174,7 @@ namespace com.brivilor.demo.diagnostics.content
 			return stringBuilder.toString();
 		}
 
-		public static void bav()
+		public static void placeholder()
 		{
 		}
 

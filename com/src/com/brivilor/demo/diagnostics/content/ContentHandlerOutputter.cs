@@ -147,7 +147,7 @@ namespace com.brivilor.demo.diagnostics.content
 
 		static ContentHandlerOutputter()
 		{
-			ContentDumpHandler.bav();
+			ContentDumpHandler.placeholder();
 			string[] array = new string[15];
 			int count = 0;
 			count = ContentHandlerOutputter.decodeSegments("\u0002</\u0001j\u0000\u0000\u0000", 0, array, count);

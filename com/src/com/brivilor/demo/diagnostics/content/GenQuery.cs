@@ -21,7 +21,7 @@ namespace com.brivilor.demo.diagnostics.content
 			StringWriter stringWriter = new StringWriter();
 			stringWriter.write(queryStrings[1]);
 			bool xpathAware = jxp is JaxbXmlPartXPathAware;
-			marshaller.marshal(jxp.getJaxbElement(), new h(stringWriter, xpathAware));
+			marshaller.marshal(jxp.getJaxbElement(), new GenQueryHandler(stringWriter, xpathAware));
 			stringWriter.write(queryStrings[0]);
 			return stringWriter.toString();
 		}

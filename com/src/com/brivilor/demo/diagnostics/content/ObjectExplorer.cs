@@ -22,7 +22,7 @@ namespace com.brivilor.demo.diagnostics.content
 		}
 
 		/// <summary>The address of this object's own page (its node's XPath), or null without a node.</summary>
-		protected internal virtual string a(JAXBAssociation association, JaxbXmlPart part)
+		protected internal virtual string BuildObjectLink(JAXBAssociation association, JaxbXmlPart part)
 		{
 			org.w3c.dom.Node node = association.getDomNode();
 			if (node == null || node.getNodeType() != org.w3c.dom.Node.ELEMENT_NODE)

@@ -101,7 +101,7 @@ namespace com.brivilor.demo.diagnostics.content {
         }
 
         private Response RenderAssociation(string description, string xpath, JAXBAssociation association, JaxbXmlPart part) {
-            string link = this.a(association, part);
+            string link = this.BuildObjectLink(association, part);
             string linkHtml = "";
             if (link != null) {
                 linkHtml = new java.lang.StringBuilder()

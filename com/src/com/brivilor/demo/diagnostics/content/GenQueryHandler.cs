@@ -9,7 +9,7 @@ using org.xml.sax;
 
 namespace com.brivilor.demo.diagnostics.content
 {
-	public class h : ContentDumpHandler
+	public class GenQueryHandler : ContentDumpHandler
 	{
 		protected internal static Logger logger;
 
@@ -17,11 +17,11 @@ namespace com.brivilor.demo.diagnostics.content
 
 		private static string[] literals;
 
-		public static void baq()
+		public static void placeholder()
 		{
 		}
 
-		public h(Writer w, bool b)
+		public GenQueryHandler(Writer w, bool b)
 			: base(w)
 		{
 			openBracket = literals[8];
@@ -100,21 +100,21 @@ namespace com.brivilor.demo.diagnostics.content
 			NamespacePrefixMapperUtils.setProperty(marshaller, NamespacePrefixMapperUtils.getPrefixMapper());
 			OutputStreamWriter outputStreamWriter = new OutputStreamWriter(java.lang.System.@out);
 			outputStreamWriter.write(literals[3]);
-			marshaller.marshal(((JaxbXmlPart)mainDocumentPart).getJaxbElement(), new h(outputStreamWriter, true));
+			marshaller.marshal(((JaxbXmlPart)mainDocumentPart).getJaxbElement(), new GenQueryHandler(outputStreamWriter, true));
 			outputStreamWriter.write(literals[14]);
 			outputStreamWriter.close();
 		}
 
-		static h()
+		static GenQueryHandler()
 		{
-			ContentDumpHandler.bav();
+			ContentDumpHandler.placeholder();
 			string[] array = new string[16];
 			int count = unpack("a¯5ÑA\u0019/½|Ýcp#.þsÔa|j|¾6Í.m5r¨4\u0088\u0007a¯5ÑCE7\u0011/´(Ø}+yq³8Ì/)5a¹b\u00021â\u0008f¯9Ç?q,a\u0002.þ\n<¨9Æe;!|¿$\u00045°(\u008E\u0008a¯5ÑBp&g\u0004/ó=\u008B\u00045»(\u008E\u0005F\u0088\u001A\u0098)\u0005a¯5ÑC", 5, array, 0);
 			// The second call starts at the count returned by the first, so the two calls fill one
 			// array without overlap. Together they must produce exactly 16 entries.
 			unpack("/ó,Çt+y<¾3Ñh+y<´(Ø}+\u000Ca¯5ÑCQ u½)Ùe", 20, array, count);
 			literals = array;
-			logger = LoggerFactory.getLogger(ikvm.@internal.ClassLiteral<h>.Value);
+			logger = LoggerFactory.getLogger(ikvm.@internal.ClassLiteral<GenQueryHandler>.Value);
 		}
 
 		/// <summary>

@@ -4,7 +4,7 @@ using IKVM.Attributes;
 
 namespace a.a.a.a.a
 {
-	public class af
+	public class DomToSaxWalker
 	{
 		private bool namespaceDeclarationsAsAttributes;
 
@@ -12,20 +12,20 @@ namespace a.a.a.a.a
 
 		private bool documentEvents;
 
-		public static int bbx;
+		public static int walkCount;
 
 		private static string[] strings;
 
-		public static void bbz()
+		public static void placeholder()
 		{
 		}
 
-		public af()
+		public DomToSaxWalker()
 		{
 			documentEvents = true;
 		}
 
-		static af()
+		static DomToSaxWalker()
 		{
 			string[] values = new string[6];
 			// The second call resumes at the count the first returned, so both runs fill one array
@@ -98,23 +98,21 @@ namespace a.a.a.a.a
 		}
 
 		[Throws(new string[] { "org.xml.sax.SAXException" })]
-		protected internal virtual void g(global::org.w3c.dom.Node n, global::org.xml.sax.ContentHandler ch)
+		protected internal virtual void walk(global::org.w3c.dom.Node n, global::org.xml.sax.ContentHandler ch)
 		{
-			int state = bbx;
+			int state = walkCount;
 			switch (n.getNodeType())
 			{
-			// DOM node type codes: 9 document, 11 fragment, 1 element, 3 text, 4 CDATA, 7
-			// processing instruction, 5 entity reference, 8 comment.
-			case 9:
+			case global::org.w3c.dom.Node.DOCUMENT_NODE:
 			{
 				// Read once, so the start and end events stay paired even if the option changes
 				// during the walk.
-				bool withDocumentEvents = c();
+				bool withDocumentEvents = isDocumentEvents();
 				if (withDocumentEvents)
 				{
 					ch.startDocument();
 				}
-				a(n, ch);
+				walkChildren(n, ch);
 				if (withDocumentEvents)
 				{
 					ch.endDocument();
@@ -122,16 +120,16 @@ namespace a.a.a.a.a
 				break;
 			}
 			// Fragments emit only their children, never document events.
-			case 11:
-				a(n, ch);
+			case global::org.w3c.dom.Node.DOCUMENT_FRAGMENT_NODE:
+				walkChildren(n, ch);
 				break;
-			case 1:
+			case global::org.w3c.dom.Node.ELEMENT_NODE:
 			{
 				global::org.xml.sax.helpers.AttributesImpl attributes = new global::org.xml.sax.helpers.AttributesImpl();
 				// When false, namespace declarations are sent as prefix mappings around the
 				// element and left out of its attribute list; when true, they stay as ordinary
 				// attributes.
-				bool keepDeclarations = a();
+				bool keepDeclarations = isNamespaceDeclarationsAsAttributes();
 				if (!keepDeclarations)
 				{
 					StartPrefixMappings(n, ch);
@@ -165,7 +163,7 @@ namespace a.a.a.a.a
 				}
 				string elementUri = n.getNamespaceURI() ?? "";
 				ch.startElement(elementUri, n.getLocalName(), n.getNodeName(), attributes);
-				a(n, ch);
+				walkChildren(n, ch);
 				// Prefix mappings end after endElement, matching the order in which they were
 				// started before startElement.
 				ch.endElement(elementUri, n.getLocalName(), n.getNodeName());
@@ -175,19 +173,19 @@ namespace a.a.a.a.a
 				}
 				break;
 			}
-			case 3:
+			case global::org.w3c.dom.Node.TEXT_NODE:
 				WriteCharacters(ch, n.getNodeValue(), false);
 				break;
-			case 4:
+			case global::org.w3c.dom.Node.CDATA_SECTION_NODE:
 				WriteCharacters(ch, n.getNodeValue(), true);
 				break;
-			case 7:
+			case global::org.w3c.dom.Node.PROCESSING_INSTRUCTION_NODE:
 				ch.processingInstruction(n.getNodeName(), n.getNodeValue());
 				break;
-			case 5:
+			case global::org.w3c.dom.Node.ENTITY_REFERENCE_NODE:
 				ch.skippedEntity(n.getNodeName());
 				break;
-			case 8:
+			case global::org.w3c.dom.Node.COMMENT_NODE:
 				// Comments are dropped unless the handler also takes lexical events.
 				if (ch is global::org.xml.sax.ext.LexicalHandler)
 				{
@@ -196,13 +194,13 @@ namespace a.a.a.a.a
 				}
 				break;
 			default:
-				throw new global::java.lang.IllegalStateException(strings[0] + (int)n.getNodeType());
+				throw new global::java.lang.IllegalStateException(strings[0] + n.getNodeType());
 			}
-			// The counter is bumped only under the external flag; bbx is static, so all instances
-			// share it.
-			if (global::Codegen.Xml.XPathLevel.e)
+			// The counter is bumped only under the external flag; walkCount is static, so all
+			// instances share it.
+			if (global::Codegen.Xml.XPathLevel.countWalks)
 			{
-				bbx = state + 1;
+				walkCount = state + 1;
 			}
 		}
 
@@ -215,7 +213,7 @@ namespace a.a.a.a.a
 			}
 			// Recurses to the root first so outer scopes are opened before inner ones.
 			StartAncestorPrefixMappings(node.getParentNode(), ch);
-			if (node.getNodeType() == 1)
+			if (node.getNodeType() == global::org.w3c.dom.Node.ELEMENT_NODE)
 			{
 				StartPrefixMappings(node, ch);
 			}
@@ -282,7 +280,7 @@ namespace a.a.a.a.a
 			{
 				return;
 			}
-			if (node.getNodeType() == 1)
+			if (node.getNodeType() == global::org.w3c.dom.Node.ELEMENT_NODE)
 			{
 				EndPrefixMappings(node, ch);
 			}
@@ -291,27 +289,27 @@ namespace a.a.a.a.a
 			EndAncestorPrefixMappings(node.getParentNode(), ch);
 		}
 
-		public virtual bool a()
+		public virtual bool isNamespaceDeclarationsAsAttributes()
 		{
 			return namespaceDeclarationsAsAttributes;
 		}
 
-		public virtual bool b()
+		public virtual bool isSecondaryOption()
 		{
 			return secondaryOption;
 		}
 
-		public virtual bool c()
+		public virtual bool isDocumentEvents()
 		{
 			return documentEvents;
 		}
 
 		[Throws(new string[] { "org.xml.sax.SAXException" })]
-		protected internal virtual void a(global::org.w3c.dom.Node n, global::org.xml.sax.ContentHandler ch)
+		protected internal virtual void walkChildren(global::org.w3c.dom.Node n, global::org.xml.sax.ContentHandler ch)
 		{
 			for (global::org.w3c.dom.Node child = n.getFirstChild(); child != null; child = child.getNextSibling())
 			{
-				g(child, ch);
+				walk(child, ch);
 			}
 		}
 
@@ -336,19 +334,19 @@ namespace a.a.a.a.a
 			}
 		}
 
-		public virtual void a(bool b)
+		public virtual void setNamespaceDeclarationsAsAttributes(bool value)
 		{
-			namespaceDeclarationsAsAttributes = b;
+			namespaceDeclarationsAsAttributes = value;
 		}
 
-		public virtual void b(bool b)
+		public virtual void setSecondaryOption(bool value)
 		{
-			secondaryOption = b;
+			secondaryOption = value;
 		}
 
-		public virtual void c(bool b)
+		public virtual void setDocumentEvents(bool value)
 		{
-			documentEvents = b;
+			documentEvents = value;
 		}
 	}
 }
