@@ -31,10 +31,10 @@ namespace com.brivilor.office
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable((ushort) 5)]
-		public virtual object getAttribute(string str)
+		public virtual object getAttribute(string name)
 		{
 			// Returns null both for a missing name and for a name stored with a null value.
-			return attributes.get(str);
+			return attributes.get(name);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -68,9 +68,9 @@ namespace com.brivilor.demo.diagnostics.Export
         }
 
         [GET]
-        public virtual Response DownloadPart([Context] HttpServletRequest hsr, [Context] ServletContext sc, [QueryParam("name")] string str)
+        public virtual Response DownloadPart([Context] HttpServletRequest hsr, [Context] ServletContext sc, [QueryParam("name")] string name)
         {
-            if (str == null || str.Trim().Equals(""))
+            if (name == null || name.Trim().Equals(""))
             {
                 return Response.ok(literals[9], literals[7]).build();
             }
@@ -84,11 +84,11 @@ namespace com.brivilor.demo.diagnostics.Export
             {
                 SimpleSession session = SimpleSession.getSession();
                 OpcPackage opcPackage = (OpcPackage)session.getAttribute(Server.getPackageAttribute());
-                Log.info(literals[5] + str);
-                Part part = opcPackage.getParts().get(new PartName(str));
+                Log.info(literals[5] + name);
+                Part part = opcPackage.getParts().get(new PartName(name));
                 if (part == null)
                 {
-                    return Isolated(Response.ok(literals[8] + str, literals[7])).build();
+                    return Isolated(Response.ok(literals[8] + name, literals[7])).build();
                 }
 
                 if (part is JaxbXmlPart)
@@ -144,10 +144,10 @@ namespace com.brivilor.demo.diagnostics.Export
                         return RenderEmbeddedPackage(part);
                     }
 
-                    return Isolated(Response.ok(str + literals[6] + altChunk.getContentType(), literals[7])).build();
+                    return Isolated(Response.ok(name + literals[6] + altChunk.getContentType(), literals[7])).build();
                 }
 
-                return Isolated(Response.ok(str + literals[2], literals[7])).build();
+                return Isolated(Response.ok(name + literals[2], literals[7])).build();
             }
             catch (Exception ex)
             {

@@ -79,7 +79,7 @@ namespace com.brivilor.demo.diagnostics.content
 		{
 		}
 
-		public override void ignorableWhitespace(char[] charr, int start, int length)
+		public override void ignorableWhitespace(char[] ch, int start, int length)
 		{
 		}
 
@@ -151,14 +151,14 @@ namespace com.brivilor.demo.diagnostics.content
 			hasText = false;
 		}
 
-		public override void characters(char[] charr, int start, int length)
+		public override void characters(char[] ch, int start, int length)
 		{
 			if (elementOpen)
 			{
 				write(closeBracket, false);
 				elementOpen = false;
 			}
-			write(new string(charr, start, length), false);
+			write(new string(ch, start, length), false);
 			hasText = true;
 		}
 

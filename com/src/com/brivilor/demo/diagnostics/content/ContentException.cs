@@ -13,8 +13,8 @@ namespace com.brivilor.demo.diagnostics.content
 	{
 		[LineNumberTable(new byte[] { 159, 144, 137 })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public ContentException(string str)
-			: base(str)
+		public ContentException(string message)
+			: base(message)
 		{
 		}
 
@@ -23,8 +23,8 @@ namespace com.brivilor.demo.diagnostics.content
 		/// </summary>
 		[LineNumberTable(new byte[] { 159, 143, 138 })]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public ContentException(string str, java.lang.Exception e)
-			: base(str, e)
+		public ContentException(string message, java.lang.Exception e)
+			: base(message, e)
 		{
 		}
 

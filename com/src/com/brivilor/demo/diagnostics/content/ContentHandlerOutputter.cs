@@ -41,10 +41,10 @@ namespace com.brivilor.demo.diagnostics.content
 
 		private void registerNamespace(string namespaceUri, string qualifiedName)
 		{
-			int num = qualifiedName.IndexOf(":", StringComparison.Ordinal);
-			if (num > 0)
+			int colon = qualifiedName.IndexOf(":", StringComparison.Ordinal);
+			if (colon > 0)
 			{
-				string prefix = qualifiedName.Substring(0, num);
+				string prefix = qualifiedName.Substring(0, colon);
 				this.namespaces.put(prefix, namespaceUri);
 				return;
 			}
@@ -78,7 +78,7 @@ namespace com.brivilor.demo.diagnostics.content
 		{
 			"org.xml.sax.SAXException"
 		})]
-		public override void startPrefixMapping(string str1, string str2)
+		public override void startPrefixMapping(string prefix, string uri)
 		{
 		}
 
@@ -86,7 +86,7 @@ namespace com.brivilor.demo.diagnostics.content
 		{
 			"org.xml.sax.SAXException"
 		})]
-		public override void endElement(string str1, string str2, string str3)
+		public override void endElement(string uri, string localName, string qName)
 		{
 			if (this.elementOpen)
 			{
@@ -95,16 +95,16 @@ namespace com.brivilor.demo.diagnostics.content
 			}
 			else if (this.containsNewline)
 			{
-				this.write(ContentHandlerOutputter.strings[4] + this.openBracket + "/" + str3 + this.closeBracket + ContentHandlerOutputter.strings[2], true);
+				this.write(ContentHandlerOutputter.strings[4] + this.openBracket + "/" + qName + this.closeBracket + ContentHandlerOutputter.strings[2], true);
 				this.containsNewline = false;
 			}
 			else if (this.hasText)
 			{
-				this.write(this.openBracket + "/" + str3 + this.closeBracket + ContentHandlerOutputter.strings[2], false);
+				this.write(this.openBracket + "/" + qName + this.closeBracket + ContentHandlerOutputter.strings[2], false);
 			}
 			else
 			{
-				this.write(ContentHandlerOutputter.strings[4] + this.openBracket + "/" + str3 + this.closeBracket + ContentHandlerOutputter.strings[2], true);
+				this.write(ContentHandlerOutputter.strings[4] + this.openBracket + "/" + qName + this.closeBracket + ContentHandlerOutputter.strings[2], true);
 			}
 			this.stack.pop();
 			this.hasText = false;
@@ -114,18 +114,18 @@ namespace com.brivilor.demo.diagnostics.content
 		{
 			"org.xml.sax.SAXException"
 		})]
-		public override void characters(char[] charr, int i1, int i2)
+		public override void characters(char[] ch, int start, int length)
 		{
 			if (this.elementOpen)
 			{
 				this.write(this.closeBracket, false);
-				if (new string(charr, i1, i2).Trim().Length == 0)
+				if (new string(ch, start, length).Trim().Length == 0)
 				{
 					this.write("\"", false);
 				}
 				this.elementOpen = false;
 			}
-			this.write(new string(charr, i1, i2).Replace("\\", ContentHandlerOutputter.strings[1]), false);
+			this.write(new string(ch, start, length).Replace("\\", ContentHandlerOutputter.strings[1]), false);
 			this.hasText = true;
 		}
 
@@ -133,7 +133,7 @@ namespace com.brivilor.demo.diagnostics.content
 		{
 			"java.lang.Exception"
 		})]
-		public static void main(string[] strarr)
+		public static void main(string[] args)
 		{
 			OutputStreamWriter writer = new OutputStreamWriter(global::java.lang.System.@out);
 			ContentHandlerOutputter handler = new ContentHandlerOutputter(writer);

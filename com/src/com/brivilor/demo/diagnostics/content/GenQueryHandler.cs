@@ -21,19 +21,19 @@ namespace com.brivilor.demo.diagnostics.content
 		{
 		}
 
-		public GenQueryHandler(Writer w, bool b)
+		public GenQueryHandler(Writer w, bool linkElements)
 			: base(w)
 		{
 			openBracket = literals[8];
 			closeBracket = literals[11];
-			linkElements = b;
+			this.linkElements = linkElements;
 		}
 
-		public override void startPrefixMapping(string str1, string str2)
+		public override void startPrefixMapping(string prefix, string uri)
 		{
 		}
 
-		public override void startElement(string str1, string str2, string str3, Attributes a)
+		public override void startElement(string uri, string localName, string qName, Attributes attributes)
 		{
 			// elementOpen marks a start tag still waiting to be closed. It is closed here, before a child
 			// element is written.
@@ -43,7 +43,7 @@ namespace com.brivilor.demo.diagnostics.content
 				elementOpen = false;
 			}
 
-			((global::Codegen.Xml.XPathLevel)stack.peek()).addChild(str1, str2, str3);
+			((global::Codegen.Xml.XPathLevel)stack.peek()).addChild(uri, localName, qName);
 			// The parent is notified before the child's own frame is pushed, so peek() returns the
 			// parent.
 			stack.push(new global::Codegen.Xml.XPathLevel());
@@ -53,13 +53,13 @@ namespace com.brivilor.demo.diagnostics.content
 				if (linkElements)
 				{
 					write(new java.lang.StringBuilder().append(openBracket).append(literals[1]).append(URLEncoder.encode(describeStack(), literals[12])).append(literals[4])
-						.append(str3)
+						.append(qName)
 						.append(literals[10])
 						.toString(), true);
 				}
 				else
 				{
-					write(new java.lang.StringBuilder().append(openBracket).append(str3).toString(), true);
+					write(new java.lang.StringBuilder().append(openBracket).append(qName).toString(), true);
 				}
 			}
 			catch (UnsupportedEncodingException ex)
@@ -68,22 +68,22 @@ namespace com.brivilor.demo.diagnostics.content
 				throw new SAXException(ex);
 			}
 
-			int length = a.getLength();
+			int length = attributes.getLength();
 			for (int i = 0; i < length; i++)
 			{
-				string localName = a.getLocalName(i);
+				string attributeName = attributes.getLocalName(i);
 				// Attributes are matched by local name only, so these names are dropped in every
 				// namespace.
-				if (localName.Equals(literals[15])
-					|| localName.Equals(literals[0])
-					|| localName.Equals(literals[13])
-					|| localName.Equals(literals[2])
-					|| localName.Equals(literals[9]))
+				if (attributeName.Equals(literals[15])
+					|| attributeName.Equals(literals[0])
+					|| attributeName.Equals(literals[13])
+					|| attributeName.Equals(literals[2])
+					|| attributeName.Equals(literals[9]))
 				{
 					continue;
 				}
-				write(new java.lang.StringBuilder().append(" ").append(a.getQName(i)).append(literals[6])
-					.append(a.getValue(i))
+				write(new java.lang.StringBuilder().append(" ").append(attributes.getQName(i)).append(literals[6])
+					.append(attributes.getValue(i))
 					.append("\"")
 					.toString(), false);
 			}
@@ -91,7 +91,7 @@ namespace com.brivilor.demo.diagnostics.content
 			elementOpen = true;
 		}
 
-		public static void main(string[] strarr)
+		public static void main(string[] args)
 		{
 			string text = new java.lang.StringBuilder().append(java.lang.System.getProperty(literals[5])).append(literals[7]).toString();
 			WordprocessingMLPackage wordprocessingMLPackage = WordprocessingMLPackage.load(new File(text));

@@ -65,60 +65,60 @@ namespace com.brivilor.demo.diagnostics.content
             }
         }
 
-        internal MethodIndex(Class paramClass)
+        internal MethodIndex(Class factoryClass)
         {
             this.MethodsByElementName = new HashMap();
             this.MethodsByReturnType = new HashMap();
             this.SimpleName = null;
             this.DisplayName = null;
-            this.TargetType = paramClass;
+            this.TargetType = factoryClass;
             this.BuildIndex();
-            this.SimpleName = paramClass.getName();
+            this.SimpleName = factoryClass.getName();
             this.SimpleName = this.SimpleName.Substring(this.SimpleName.IndexOf('.') + 1);
             this.SimpleName = this.SimpleName.Substring(this.SimpleName.IndexOf('.') + 1);
 
             this.SimpleName = this.SimpleName.Replace(".", "");
-            this.DisplayName = new StringBuilder().append(paramClass.getName()).append(" ").append(this.SimpleName).append(Strings[8]).append(paramClass.getName()).append(Strings[18]).toString();
+            this.DisplayName = new StringBuilder().append(factoryClass.getName()).append(" ").append(this.SimpleName).append(Strings[8]).append(factoryClass.getName()).append(Strings[18]).toString();
         }
 
-        private List FindMethodsForObject(object paramObject)
+        private List FindMethodsForObject(object obj)
         {
-            if (paramObject is JAXBElement)
+            if (obj is JAXBElement)
             {
-                Class declaredType = ((JAXBElement)paramObject).getDeclaredType();
+                Class declaredType = ((JAXBElement)obj).getDeclaredType();
                 string text = new StringBuilder().append(Strings[12]).append(declaredType.getName()).toString();
                 return (List)MethodsByElementName.get(text);
             }
-            return (List)MethodsByReturnType.get(java.lang.Object.instancehelper_getClass(paramObject));
+            return (List)MethodsByReturnType.get(java.lang.Object.instancehelper_getClass(obj));
         }
 
-        private string DescribeDeclaration(XmlElementDecl paramXmlElementDecl)
+        private string DescribeDeclaration(XmlElementDecl declaration)
         {
-            return new StringBuilder().append(Strings[11]).append(paramXmlElementDecl.@namespace()).append(Strings[1]).append(paramXmlElementDecl.name()).append(Strings[16]).append(paramXmlElementDecl.scope()).append(")").toString();
+            return new StringBuilder().append(Strings[11]).append(declaration.@namespace()).append(Strings[1]).append(declaration.name()).append(Strings[16]).append(declaration.scope()).append(")").toString();
         }
 
-        private List FindMethodsForClass(Class paramClass)
+        private List FindMethodsForClass(Class type)
         {
-            List list = (List)this.MethodsByReturnType.get(paramClass);
+            List list = (List)this.MethodsByReturnType.get(type);
             if (list != null)
             {
                 return list;
             }
-            return (List)this.MethodsByElementName.get(new StringBuilder().append(Strings[12]).append(paramClass.getName()).toString());
+            return (List)this.MethodsByElementName.get(new StringBuilder().append(Strings[12]).append(type.getName()).toString());
         }
 
-        public virtual Method FindElementMethod(object paramObject1, string paramString, object paramObject2)
+        public virtual Method FindElementMethod(object obj, string elementName, object parent)
         {
-            bool samePackage = java.lang.Object.instancehelper_equals(java.lang.Object.instancehelper_getClass(paramObject1).getPackage(), TargetType.getPackage());
-            if (!samePackage && !(paramObject1 is JAXBElement))
+            bool samePackage = java.lang.Object.instancehelper_equals(java.lang.Object.instancehelper_getClass(obj).getPackage(), TargetType.getPackage());
+            if (!samePackage && !(obj is JAXBElement))
             {
-                Log.warn(new StringBuilder().append(java.lang.Object.instancehelper_getClass(paramObject1).getPackage()).append(Strings[5]).append(TargetType.getPackage()).toString());
+                Log.warn(new StringBuilder().append(java.lang.Object.instancehelper_getClass(obj).getPackage()).append(Strings[5]).append(TargetType.getPackage()).toString());
             }
-            List list = FindMethodsForObject(paramObject1);
+            List list = FindMethodsForObject(obj);
             if (list == null)
             {
                 Log.debug(Strings[3]);
-                list = FindMethodsForObject(XmlUtils.unwrap(paramObject1));
+                list = FindMethodsForObject(XmlUtils.unwrap(obj));
                 if (list == null)
                 {
                     Log.debug(Strings[10]);
@@ -138,16 +138,16 @@ namespace com.brivilor.demo.diagnostics.content
                 {
                     continue;
                 }
-                if (!xmlElementDecl.name().Equals(paramString))
+                if (!xmlElementDecl.name().Equals(elementName))
                 {
                     continue;
                 }
-                if (paramObject2 == null || xmlElementDecl.scope().isAssignableFrom(java.lang.Object.instancehelper_getClass(paramObject2)))
+                if (parent == null || xmlElementDecl.scope().isAssignableFrom(java.lang.Object.instancehelper_getClass(parent)))
                 {
                     return method;
                 }
             }
-            Log.warn(new StringBuilder().append(Strings[6]).append(java.lang.Object.instancehelper_getClass(paramObject1).getName()).append(Strings[17]).append(paramString).append(Strings[19]).append(paramObject2).toString());
+            Log.warn(new StringBuilder().append(Strings[6]).append(java.lang.Object.instancehelper_getClass(obj).getName()).append(Strings[17]).append(elementName).append(Strings[19]).append(parent).toString());
             iterator = list.iterator();
             while (iterator.hasNext())
             {
@@ -162,31 +162,31 @@ namespace com.brivilor.demo.diagnostics.content
             return null;
         }
 
-        public virtual string DescribeMethod(Method paramMethod, string paramString)
+        public virtual string DescribeMethod(Method elementMethod, string prefix)
         {
-            if (paramMethod == null)
+            if (elementMethod == null)
             {
-                return new StringBuilder().append(paramString).append(Strings[7]).toString();
+                return new StringBuilder().append(prefix).append(Strings[7]).toString();
             }
             StringBuffer stringBuffer = new StringBuffer();
-            stringBuffer.append(paramMethod.toGenericString());
-            XmlElementDecl xmlElementDecl = (XmlElementDecl)paramMethod.getAnnotation(ClassLiteral<XmlElementDecl>.Value);
+            stringBuffer.append(elementMethod.toGenericString());
+            XmlElementDecl xmlElementDecl = (XmlElementDecl)elementMethod.getAnnotation(ClassLiteral<XmlElementDecl>.Value);
             if (xmlElementDecl != null)
             {
-                stringBuffer.append(new StringBuilder().append(paramString).append(Strings[2]).append(DescribeDeclaration(xmlElementDecl)).append("\n").toString());
+                stringBuffer.append(new StringBuilder().append(prefix).append(Strings[2]).append(DescribeDeclaration(xmlElementDecl)).append("\n").toString());
             }
-            Class[] array = paramMethod.getParameterTypes();
+            Class[] array = elementMethod.getParameterTypes();
             for (int i = 0; i < array.Length; i++)
             {
-                Class paramClass = array[i];
-                if (!java.lang.Object.instancehelper_equals(paramClass.getPackage(), TargetType.getPackage()))
+                Class parameterType = array[i];
+                if (!java.lang.Object.instancehelper_equals(parameterType.getPackage(), TargetType.getPackage()))
                 {
                     continue;
                 }
-                List list = this.FindMethodsForClass(paramClass);
+                List list = this.FindMethodsForClass(parameterType);
                 if (list != null)
                 {
-                    stringBuffer.append(new StringBuilder().append(Strings[0]).append(paramString).append(Strings[15]).append(paramClass).append(Strings[4]).toString());
+                    stringBuffer.append(new StringBuilder().append(Strings[0]).append(prefix).append(Strings[15]).append(parameterType).append(Strings[4]).toString());
                     Iterator iterator = list.iterator();
                     while (iterator.hasNext())
                     {
@@ -194,9 +194,9 @@ namespace com.brivilor.demo.diagnostics.content
                         XmlElementDecl xmlElementDecl2 = (XmlElementDecl)method.getAnnotation(ClassLiteral<XmlElementDecl>.Value);
                         if (xmlElementDecl2 != null)
                         {
-                            stringBuffer.append(new StringBuilder().append(paramString).append(DescribeDeclaration(xmlElementDecl2)).append("\n").toString());
+                            stringBuffer.append(new StringBuilder().append(prefix).append(DescribeDeclaration(xmlElementDecl2)).append("\n").toString());
                         }
-                        stringBuffer.append(new StringBuilder().append(paramString).append(method.toGenericString()).append("\n").toString());
+                        stringBuffer.append(new StringBuilder().append(prefix).append(method.toGenericString()).append("\n").toString());
                     }
                 }
             }
@@ -213,17 +213,17 @@ namespace com.brivilor.demo.diagnostics.content
             return this.DisplayName;
         }
 
-        public static void Register(Map paramMap, Class paramClass)
+        public static void Register(Map factories, Class factoryClass)
         {
-            MethodIndex index = new MethodIndex(paramClass);
-            paramMap.put(paramClass.getPackage(), index);
+            MethodIndex index = new MethodIndex(factoryClass);
+            factories.put(factoryClass.getPackage(), index);
         }
 
-        public static void main(string[] paramArrayOfString)
+        public static void main(string[] args)
         {
             MethodIndex index = new MethodIndex(java.lang.Object.instancehelper_getClass(Context.getWmlObjectFactory()));
-            Body paramObject = new Body();
-            Method method = index.FindElementMethod(paramObject, Strings[9], ClassLiteral<CTCustomXmlRun>.Value);
+            Body body = new Body();
+            Method method = index.FindElementMethod(body, Strings[9], ClassLiteral<CTCustomXmlRun>.Value);
             java.lang.System.@out.println(index.DescribeMethod(method, ""));
         }
 
