@@ -20,8 +20,7 @@ namespace Codegen.Xml {
         public override void startDocument() {
             base.startDocument();
             this.levels.clear();
-            XPathLevel value = new XPathLevel();
-            this.levels.push(value);
+            this.levels.push(new XPathLevel());
         }
         
         public override void startElement(string uri, string localName, string qName, org.xml.sax.Attributes atts) {

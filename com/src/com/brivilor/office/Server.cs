@@ -27,10 +27,10 @@ namespace com.brivilor.office
 		public static Set GetRegisteredClasses()
 		{
 			HashSet hashSet = new HashSet();
-			((Set)hashSet).add(ClassLiteral<com.brivilor.demo.diagnostics.a.PkgStructure>.Value);
-			((Set)hashSet).add(ClassLiteral<PartDownloadResource>.Value);
-			((Set)hashSet).add(ClassLiteral<XPathResource>.Value);
-			((Set)hashSet).add(ClassLiteral<LoggingFilter>.Value);
+			hashSet.add(ClassLiteral<com.brivilor.demo.diagnostics.a.PkgStructure>.Value);
+			hashSet.add(ClassLiteral<PartDownloadResource>.Value);
+			hashSet.add(ClassLiteral<XPathResource>.Value);
+			hashSet.add(ClassLiteral<LoggingFilter>.Value);
 			return hashSet;
 		}
 
@@ -70,9 +70,9 @@ namespace com.brivilor.office
 		{
 			startServer(9998);
 			File file = new File(java.lang.System.getProperty(strings[0]) + strings[4]);
-			WordprocessingMLPackage wordMLPackage2 = Docx4J.load(file);
+			WordprocessingMLPackage wordMLPackage = Docx4J.load(file);
 			SimpleSession session = SimpleSession.getSession();
-			session.setAttribute(strings[5], wordMLPackage2);
+			session.setAttribute(strings[5], wordMLPackage);
 			java.lang.System.@out.println(strings[3]);
 			// Keeps main alive for 20 minutes (1,200,000 ms).
 			java.lang.Thread.sleep(1200000L);

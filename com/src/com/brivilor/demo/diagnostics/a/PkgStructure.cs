@@ -65,8 +65,7 @@ namespace com.brivilor.demo.diagnostics.a
 				result.append(/* NOI18N */"}");
 				result.append(/* NOI18N */"}");
 				result.append(/* NOI18N */"\n");
-				string toReturn = result.ToString();
-				return toReturn;
+				return result.ToString();
 			} catch (WebApplicationException)
 			{
 				throw;

@@ -52,7 +52,7 @@ namespace com.brivilor.demo.diagnostics.content
 		private string indent()
 		{
 			StringBuilder stringBuilder = new StringBuilder();
-			Iterator iterator = ((Vector)stack).iterator();
+			Iterator iterator = stack.iterator();
 			while (iterator.hasNext())
 			{
 				iterator.next();
@@ -97,7 +97,7 @@ namespace com.brivilor.demo.diagnostics.content
 
 		public override void startDocument()
 		{
-			((Vector)stack).clear();
+			stack.clear();
 			stack.push(new global::Codegen.Xml.XPathLevel());
 		}
 
@@ -165,7 +165,7 @@ namespace com.brivilor.demo.diagnostics.content
 		public virtual string describeStack()
 		{
 			StringBuilder stringBuilder = new StringBuilder();
-			Iterator iterator = ((Vector)stack).iterator();
+			Iterator iterator = stack.iterator();
 			while (iterator.hasNext())
 			{
 				global::Codegen.Xml.XPathLevel item = (global::Codegen.Xml.XPathLevel)iterator.next();
@@ -180,8 +180,7 @@ namespace com.brivilor.demo.diagnostics.content
 
 		public static void main(string[] args)
 		{
-			StringBuilder stringBuilder = new StringBuilder();
-			string path = stringBuilder.append(java.lang.System.getProperty(strings[3])).append(strings[5]).toString();
+			string path = new StringBuilder().append(java.lang.System.getProperty(strings[3])).append(strings[5]).toString();
 			WordprocessingMLPackage wordprocessingMLPackage = WordprocessingMLPackage.load(new File(path));
 			MainDocumentPart mainDocumentPart = wordprocessingMLPackage.getMainDocumentPart();
 			Marshaller marshaller = global::org.docx4j.jaxb.Context.jc.createMarshaller();

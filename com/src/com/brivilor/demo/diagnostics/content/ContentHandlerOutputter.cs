@@ -141,7 +141,7 @@ namespace com.brivilor.demo.diagnostics.content
 			MainDocumentPart mainDocumentPart = wordprocessingMLPackage.getMainDocumentPart();
 			global::javax.xml.bind.Marshaller marshaller = Context.jc.createMarshaller();
 			NamespacePrefixMapperUtils.setProperty(marshaller, NamespacePrefixMapperUtils.getPrefixMapper());
-			marshaller.marshal(((JaxbXmlPart)mainDocumentPart).getJaxbElement(), handler);
+			marshaller.marshal(mainDocumentPart.getJaxbElement(), handler);
 			writer.close();
 		}
 
@@ -149,8 +149,7 @@ namespace com.brivilor.demo.diagnostics.content
 		{
 			ContentDumpHandler.placeholder();
 			string[] array = new string[15];
-			int count = 0;
-			count = ContentHandlerOutputter.decodeSegments("\u0002</\u0001j\u0000\u0000\u0000", 0, array, count);
+			int count = ContentHandlerOutputter.decodeSegments("\u0002</\u0001j\u0000\u0000\u0000", 0, array, 0);
 			ContentHandlerOutputter.decodeSegments("\u0015\u0000\u00EA\u00F4\u000A\u00F3\u00F3\u00129\u0008\u0007\u00FB\u00F6\u001E\u00B8\u00B5\u0013\u0010\u00E7\u00E3I\u00F6\u00E9N\u001C\u00FF\u00E3J\u00EF\u00F7\u000C\u0015\u00E0\u00F4I\u00F6\u00EE\u0013]\u00E0\u00F4C\u00B8\u00E9\u0010\u0001\u00EA\u00E7@\u00E4\u00F2\u0005\u0016\u00FB\u00EBH\u00B8\u00A8PC\u00B9\u00A9I\u00F6\u00F3\u000E\u000DO\u0007\u00EA\u00FEP\u00F5\u00F5\u0018]\u00EB\u00E9G\u00EF\u0000\u0018.\u001C\u00AF\u00F6V\u00F2\u00FC\u0009\u000B\u00AF\u00E0K\u00E5\u00BA\u000E\u0012\u00E2\u00E3W\u00E7\u00FB\u0003\u0016\u00AF\u0001G", 8, array, count);
 			ContentHandlerOutputter.strings = array;
 			ContentHandlerOutputter.log = LoggerFactory.getLogger(global::ikvm.@internal.ClassLiteral<ContentHandlerOutputter>.Value);
@@ -168,7 +167,7 @@ namespace com.brivilor.demo.diagnostics.content
 				position += segmentLength;
 				if (position < length)
 				{
-					segmentLength = (int)text[position];
+					segmentLength = text[position];
 				}
 			}
 			while (position < length);

@@ -100,7 +100,7 @@ namespace com.brivilor.demo.diagnostics.content
 			NamespacePrefixMapperUtils.setProperty(marshaller, NamespacePrefixMapperUtils.getPrefixMapper());
 			OutputStreamWriter outputStreamWriter = new OutputStreamWriter(java.lang.System.@out);
 			outputStreamWriter.write(literals[3]);
-			marshaller.marshal(((JaxbXmlPart)mainDocumentPart).getJaxbElement(), new GenQueryHandler(outputStreamWriter, true));
+			marshaller.marshal(mainDocumentPart.getJaxbElement(), new GenQueryHandler(outputStreamWriter, true));
 			outputStreamWriter.write(literals[14]);
 			outputStreamWriter.close();
 		}

@@ -161,7 +161,7 @@ namespace com.brivilor.demo.diagnostics.content
 			}
 			if (index == null)
 			{
-				string message = new java.lang.StringBuilder().append(Strings[63]).append((object)java.lang.Object.instancehelper_getClass(obj).getPackage()).toString();
+				string message = new java.lang.StringBuilder().append(Strings[63]).append(java.lang.Object.instancehelper_getClass(obj).getPackage()).toString();
 				sb.append(Strings[22] + message + Strings[45]);
 				Log.error(message);
 			}
@@ -224,7 +224,7 @@ namespace com.brivilor.demo.diagnostics.content
 				javax.xml.bind.Marshaller marshaller = jaxbc.createMarshaller();
 				org.w3c.dom.Document document = org.docx4j.XmlUtils.neww3cDomDocument();
 				org.docx4j.jaxb.NamespacePrefixMapperUtils.setProperty(marshaller, org.docx4j.jaxb.NamespacePrefixMapperUtils.getPrefixMapper());
-				marshaller.marshal(obj, (org.w3c.dom.Node)document);
+				marshaller.marshal(obj, document);
 				return document.getDocumentElement();
 			}
 			catch (javax.xml.bind.JAXBException e)
@@ -475,7 +475,7 @@ namespace com.brivilor.demo.diagnostics.content
 			public static java.util.List SortedCopy(java.util.Collection items)
 			{
 				java.util.ArrayList list = new java.util.ArrayList(items);
-				java.util.Collections.sort((java.util.List)list);
+				java.util.Collections.sort(list);
 				return list;
 			}
 

@@ -83,7 +83,7 @@ namespace com.brivilor.demo.diagnostics.content {
             if (associations.size() > 0) {
                 JAXBAssociation association = (JAXBAssociation)associations.get(0);
                 if (association.getJaxbObject() == null) {
-                    return Response.ok((object)Literals[16], Literals[10]).build();
+                    return Response.ok(Literals[16], Literals[10]).build();
                 }
                 object jaxbObject = association.getJaxbObject();
                 if (jaxbObject is JAXBElement) {
@@ -97,7 +97,7 @@ namespace com.brivilor.demo.diagnostics.content {
                 return this.RenderAssociation(ObjectExplorer.BuildResourcePath(jaxbObject), xpath, association, part);
             }
             string notFound = new java.lang.StringBuilder().append(Literals[2]).append(xpath).toString();
-            return Response.ok((object)notFound, Literals[10]).build();
+            return Response.ok(notFound, Literals[10]).build();
         }
 
         private Response RenderAssociation(string description, string xpath, JAXBAssociation association, JaxbXmlPart part) {
@@ -125,7 +125,7 @@ namespace com.brivilor.demo.diagnostics.content {
                 .append(Literals[5]).append(xml)
                 .append(Literals[7])
                 .toString();
-            return Response.ok((object)page, Literals[17]).build();
+            return Response.ok(page, Literals[17]).build();
         }
 
         [GET]
@@ -152,7 +152,7 @@ namespace com.brivilor.demo.diagnostics.content {
                 if (response == null) {
                     Slf4jLogger.error(new java.lang.StringBuilder().append(Literals[0]).append(part.getClass().getName()).toString());
                     string unsupported = new java.lang.StringBuilder().append(Literals[21]).append(part.getClass().getName()).toString();
-                    return Response.ok((object)unsupported, Literals[10]).build();
+                    return Response.ok(unsupported, Literals[10]).build();
                 }
                 return response;
             } catch (Exception ex) {
